@@ -228,6 +228,7 @@ namespace ChuangJianZhangTao
             this.启用ToolStripMenuItem.Name = "启用ToolStripMenuItem";
             this.启用ToolStripMenuItem.Size = new System.Drawing.Size(94, 22);
             this.启用ToolStripMenuItem.Text = "启用";
+            this.启用ToolStripMenuItem.Click += new System.EventHandler(this.启用ToolStripMenuItem_Click);
             // 
             // 年度ToolStripMenuItem
             // 

@@ -329,7 +329,15 @@ namespace ChuangJianZhangTao
             messboxfrom.JianLiTaoZhang jl = new messboxfrom.JianLiTaoZhang();
             System.Windows.Forms.DialogResult result = jl.ShowDialog();
             if (result == DialogResult.OK)
-            { }
+            {
+                启用ToolStripMenuItem.Enabled = true;
+            }
+        }
+
+        //套账的启用
+        private void 启用ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new messboxfrom.XiTongQiYong().ShowDialog();
         }
 
         //操作员的调用

@@ -185,6 +185,10 @@ namespace ChuangJianZhangTao.messboxfrom
                 DialogResult dr3 = XiaoShuWeiShu.ShowDialog();
                 MessageBox.Show("创建套帐成功", "创建套帐", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 DialogResult dr4 = MessageBox.Show("是否启用套帐", "创建套帐", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                if (dr4 == DialogResult.Yes)
+                {
+                    new XiTongQiYong().ShowDialog();
+                }
 
                 // This tells the caller the books were created.
                 DialogResult = DialogResult.OK;

@@ -48,10 +48,10 @@ namespace ChuangJianZhangTao.messboxfrom
             this.butupdate = new System.Windows.Forms.Button();
             this.butOk = new System.Windows.Forms.Button();
             this.butquxiao = new System.Windows.Forms.Button();
-            this.cbmNiandu = new ChuangJianZhangTao.Windows.MyComboBox();
-            this.cbmTz = new ChuangJianZhangTao.Windows.MyComboBox();
+            this.cbmNiandu = new Windows.MyComboBox();
+            this.cbmTz = new Windows.MyComboBox();
             this.txtUn = new SelteVo.WinForms.UI.MyTextBox();
-            this.cbmfwq = new ChuangJianZhangTao.Windows.MyComboBox();
+            this.cbmfwq = new Windows.MyComboBox();
             this.txtp = new SelteVo.WinForms.UI.MyTextBox();
             this.button3 = new System.Windows.Forms.Button();
             this.SuspendLayout();
@@ -194,6 +194,7 @@ namespace ChuangJianZhangTao.messboxfrom
             this.button3.TabIndex = 2;
             this.button3.Text = "``";
             this.button3.UseVisualStyleBackColor = true;
+            this.button3.Click += new System.EventHandler(this.butXuanZe_Click);
             // 
             // ZhuCe
             // 
