@@ -1,19 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using WELVONEX.BaseInfo.EntityManager;
-using WELVONEX;
-using Environment = WELVONEX.Environment;
 using System.Security.Authentication;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Threading;
-using WELVONEX.Utils;
-using WELVONEX.BaseInfo;
-using Windows.CommonManageSet;
-using Utils;
-using WELVONEX.Function;
-using WELVONEX.FunctionSet;
 namespace Windows
 {
     public partial class TableZCT : Form

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Web;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Data.Entity;
-using BLL;
 
 namespace Windows
 {

@@ -136,8 +136,13 @@ namespace Windows.GeneralLedger
         /// not in list order, so an Id is not a position in the list. Names repeat under different
         /// codes, so the code, not the name, tells entries apart.
         /// </summary>
-        public void gdvaddrows()
+        public static void gdvaddrows()
         {
+            // The list is static and outlives the form, so it is filled only once.
+            if (StateGeneralLedger.Listaclf.Count > 0)
+            {
+                return;
+            }
             // Most entries use a 4-digit code at level 1 and add 2 digits per level below it. For
             // example, 1009 is level 1, 100901 is level 2, and 41010101 is level 3 under 410101.
             AcconumtingCoursesListEntlty Listaclf1 = new AcconumtingCoursesListEntlty(1, 1, "1001", "现金", "", "");
@@ -708,15 +713,16 @@ namespace Windows.GeneralLedger
             // edit.
             if (e.RowIndex < 0)
                 return;
-            // Passes the row's position in whichever list is bound. Under a category filter that
-            // is the position in listaclejb, not in StateGeneralLedger.Listaclf.
-            OperatingSubject os = new OperatingSubject(1, e.RowIndex);
+            // Passes the entry's Id from the hidden column, as butUpdate_Click does.
+            OperatingSubject os = new OperatingSubject(1, Convert.ToInt32(dgvHuaiJiKeMu.Rows[e.RowIndex].Cells["zybm"].Value.ToString().Trim()));
             DialogResult dr = os.ShowDialog();
+            if (dr == DialogResult.OK) picqb1_Click(sender, e);
         }
         private void butAdd_Click(object sender, EventArgs e)
         {
             OperatingSubject os = new OperatingSubject(2);
             DialogResult dr = os.ShowDialog();
+            if (dr == DialogResult.OK) picqb1_Click(sender, e);
         }
 
         private void butUpdate_Click(object sender, EventArgs e)
@@ -726,6 +732,7 @@ namespace Windows.GeneralLedger
             // cell, for example when a category has no entries, or when that cell's value is null.
             OperatingSubject os = new OperatingSubject(1, Convert.ToInt32(dgvHuaiJiKeMu.Rows[Convert.ToInt32(dgvHuaiJiKeMu.CurrentCell.RowIndex)].Cells["zybm"].Value.ToString().Trim()));
             DialogResult dr = os.ShowDialog();
+            if (dr == DialogResult.OK) picqb1_Click(sender, e);
         }
         private void butTuiChu_Click(object sender, EventArgs e)
         {

@@ -33,47 +33,47 @@ namespace Windows.GeneralLedger
         /// <summary>
         /// 贷方1
         /// </summary>
-        private UHomePhone.Common.AlphaBlendTextBox txtdfje1;
+        private PrivaNix.Common.AlphaBlendTextBox txtdfje1;
         /// <summary>
         /// 借方1
         /// </summary>
-        private UHomePhone.Common.AlphaBlendTextBox txtjfje1;
+        private PrivaNix.Common.AlphaBlendTextBox txtjfje1;
         /// <summary>
         /// 贷方2
         /// </summary>
-        private UHomePhone.Common.AlphaBlendTextBox txtdfje2;
+        private PrivaNix.Common.AlphaBlendTextBox txtdfje2;
         /// <summary>
         /// 借方
         /// </summary>
-        private UHomePhone.Common.AlphaBlendTextBox txtjfje2;
+        private PrivaNix.Common.AlphaBlendTextBox txtjfje2;
         /// <summary>
         /// 贷方
         /// </summary>
-        private UHomePhone.Common.AlphaBlendTextBox txtdfje3;
+        private PrivaNix.Common.AlphaBlendTextBox txtdfje3;
         /// <summary>
         /// 借方
         /// </summary>
-        private UHomePhone.Common.AlphaBlendTextBox txtjfje3;
+        private PrivaNix.Common.AlphaBlendTextBox txtjfje3;
         /// <summary>
         /// 贷方
         /// </summary>
-        private UHomePhone.Common.AlphaBlendTextBox txtdfje4;
+        private PrivaNix.Common.AlphaBlendTextBox txtdfje4;
         /// <summary>
         /// 借方
         /// </summary>
-        private UHomePhone.Common.AlphaBlendTextBox txtjfje4;
+        private PrivaNix.Common.AlphaBlendTextBox txtjfje4;
         /// <summary>
         /// 贷方
         /// </summary>
-        private UHomePhone.Common.AlphaBlendTextBox txtdfje5;
+        private PrivaNix.Common.AlphaBlendTextBox txtdfje5;
         /// <summary>
         /// 借方
         /// </summary>
-        private UHomePhone.Common.AlphaBlendTextBox txtjfje5;
+        private PrivaNix.Common.AlphaBlendTextBox txtjfje5;
         /// <summary>
         /// 贷方
         /// </summary>
-        private UHomePhone.Common.AlphaBlendTextBox txtdfjez;
+        private PrivaNix.Common.AlphaBlendTextBox txtdfjez;
 
         private System.Windows.Forms.TextBox txtzy2;
         private System.Windows.Forms.TextBox txtkm2;
@@ -172,7 +172,7 @@ namespace Windows.GeneralLedger
         /// <summary>
         /// 借方输入总框
         /// </summary>
-        private UHomePhone.Common.AlphaBlendTextBox txtjfjez;
+        private PrivaNix.Common.AlphaBlendTextBox txtjfjez;
         /// <summary>
         /// 主键值
         /// </summary>
@@ -364,18 +364,18 @@ namespace Windows.GeneralLedger
             this.pv2 = new System.Windows.Forms.Panel();
             this.pv3 = new System.Windows.Forms.Panel();
             this.pv4 = new System.Windows.Forms.Panel();
-            this.txtjfjez = new UHomePhone.Common.AlphaBlendTextBox();
-            this.txtjfje5 = new UHomePhone.Common.AlphaBlendTextBox();
-            this.txtjfje4 = new UHomePhone.Common.AlphaBlendTextBox();
-            this.txtjfje3 = new UHomePhone.Common.AlphaBlendTextBox();
-            this.txtjfje2 = new UHomePhone.Common.AlphaBlendTextBox();
-            this.txtjfje1 = new UHomePhone.Common.AlphaBlendTextBox();
-            this.txtdfjez = new UHomePhone.Common.AlphaBlendTextBox();
-            this.txtdfje5 = new UHomePhone.Common.AlphaBlendTextBox();
-            this.txtdfje4 = new UHomePhone.Common.AlphaBlendTextBox();
-            this.txtdfje3 = new UHomePhone.Common.AlphaBlendTextBox();
-            this.txtdfje2 = new UHomePhone.Common.AlphaBlendTextBox();
-            this.txtdfje1 = new UHomePhone.Common.AlphaBlendTextBox();
+            this.txtjfjez = new PrivaNix.Common.AlphaBlendTextBox();
+            this.txtjfje5 = new PrivaNix.Common.AlphaBlendTextBox();
+            this.txtjfje4 = new PrivaNix.Common.AlphaBlendTextBox();
+            this.txtjfje3 = new PrivaNix.Common.AlphaBlendTextBox();
+            this.txtjfje2 = new PrivaNix.Common.AlphaBlendTextBox();
+            this.txtjfje1 = new PrivaNix.Common.AlphaBlendTextBox();
+            this.txtdfjez = new PrivaNix.Common.AlphaBlendTextBox();
+            this.txtdfje5 = new PrivaNix.Common.AlphaBlendTextBox();
+            this.txtdfje4 = new PrivaNix.Common.AlphaBlendTextBox();
+            this.txtdfje3 = new PrivaNix.Common.AlphaBlendTextBox();
+            this.txtdfje2 = new PrivaNix.Common.AlphaBlendTextBox();
+            this.txtdfje1 = new PrivaNix.Common.AlphaBlendTextBox();
             this.menuStrip1.SuspendLayout();
             this.menuStrip2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.picfu)).BeginInit();

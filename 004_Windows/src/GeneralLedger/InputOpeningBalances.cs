@@ -37,8 +37,36 @@ namespace Windows.GeneralLedger
             
            
         }
+        /// <summary>
+        /// 模拟数据：由会计科目生成期初余额行（一次）。资产、成本类为借方，其余为贷方；
+        /// 辅助核算的科目 IsXZ 为真，ZiKeMuLeiXin 1 客户往来，2 个人往来，3 部门核算，4 供应商往来。
+        /// </summary>
         private static void MoNiShuJu()
         {
+            if (StateGeneralLedger.listqichuyue.Count > 0)
+            {
+                return;
+            }
+            AccountingCourses.gdvaddrows();
+            System.Collections.Generic.List<string> leiXing = new System.Collections.Generic.List<string> { "客户往来", "个人往来", "部门核算", "供应商往来" };
+            foreach (AcconumtingCoursesListEntlty km in StateGeneralLedger.Listaclf)
+            {
+                QiChuYuE qc = new QiChuYuE();
+                qc.Id = StateGeneralLedger.listqichuyue.Count + 1;
+                qc.KeMuBianHao = Convert.ToInt32(km.KeMuBianMa);
+                qc.KeMuMingCheng = km.Kmmc;
+                qc.FangXiang = km.KeMuBianMa.StartsWith("1") || km.KeMuBianMa.StartsWith("4") ? "借" : "贷";
+                qc.BiBieJiSuan = km.WaiBiZhongLei;
+                qc.QiChuYuE1 = "";
+                qc.LeiJiJieFang = "";
+                qc.LeiJiDaiFang = "";
+                qc.NianChuYuE = "";
+                qc.ZiKeMuLeiXin = leiXing.IndexOf(km.FuZhuHeSuan) + 1;
+                qc.IsXZ = qc.ZiKeMuLeiXin > 0;
+                qc.IsZiKeMu = km.KeMuBianMa.Length > 4;
+                qc.FuId1 = qc.IsZiKeMu ? Convert.ToInt32(km.KeMuBianMa.Substring(0, km.KeMuBianMa.Length - 2)) : -1;
+                StateGeneralLedger.listqichuyue.Add(qc);
+            }
         }
 
         /// <summary>

@@ -173,7 +173,9 @@ namespace Windows.Wage
 
         private void butShangYiBu_Click(object sender, System.EventArgs e)
         {
-
+            // Retry tells 工资分摊 to go back to 分摊计提比例.
+            this.DialogResult = DialogResult.Retry;
+            this.Close();
         }
 
         private void dgvShow_KeyPress(object sender, KeyPressEventArgs e)

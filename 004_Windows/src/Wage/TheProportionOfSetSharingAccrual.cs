@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Entity;
+using AnswerQuestions = Entity.AnswerQuestions;
 
 namespace Windows.Wage
 {

@@ -50,6 +50,8 @@ namespace Windows.tabledingyi
 
         private void txtQueDing_Click(object sender, EventArgs e)
         {
+            // What the box holds, whether built by 参照 or typed, is the formula.
+            TableEntity.TableEntitys.HanShuLuRu = txtHanShuLuRu.Text;
             DialogResult = DialogResult.OK;
             Close();
         }
@@ -69,7 +71,7 @@ namespace Windows.tabledingyi
                 var str = "";
                 // Arguments are positional, so a default combo still writes its comma and later
                 // fields keep their slots. For example, text 1001, period 3 and direction D, with
-                // both combos default and the box checked, give "1001",3,D,,,,y.
+                // both combos default and the box checked, give "1001",3,D,,,,,y.
                 str = "\"" + zhangWuHanShu.txtKeMu.Text + "\"," + zhangWuHanShu.cmbQjIan.SelectedItem.ToString() + "," + zhangWuHanShu.cmbFangXiang.SelectedItem.ToString();
                 if (zhangWuHanShu.cmbTaoZhangHao.SelectedItem.ToString() != "默认")
                 {
@@ -90,7 +92,7 @@ namespace Windows.tabledingyi
                 str += ",,";
                 if (zhangWuHanShu.cbBaoHan.Checked)
                 {
-                    str += "y";
+                    str += ",y";
                 }
                 else
                 {

@@ -45,10 +45,10 @@ namespace Windows.tabledingyi
             this.butQuXiao = new System.Windows.Forms.Button();
             this.butKeMu = new System.Windows.Forms.Button();
             this.txtKeMu = new SelteVo.WinForms.UI.MyTextBox();
-            this.cmbFangXiang = new Entity.MyComboBox();
-            this.cmbQjIan = new Entity.MyComboBox();
-            this.cmbKuaiJiNianDu = new Entity.MyComboBox();
-            this.cmbTaoZhangHao = new Entity.MyComboBox();
+            this.cmbFangXiang = new Windows.MyComboBox();
+            this.cmbQjIan = new Windows.MyComboBox();
+            this.cmbKuaiJiNianDu = new Windows.MyComboBox();
+            this.cmbTaoZhangHao = new Windows.MyComboBox();
             this.SuspendLayout();
             // 
             // cbBaoHan

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Entity.Department;
 using Entity;
 
 namespace Windows.FixedAssets.FuZhu

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using SelteVo.WinForms.Data;
 using SelteVo.WinForms.UI;
 using Entity;
 using System.Web;

@@ -1,6 +1,7 @@
 namespace Windows.GeneralLedger.PingZhengYinYong
 {
     using Entity;
+    using NodesAddLIst = Entity.NodesAddLIst;
     using System;
     using System.ComponentModel;
     using System.Drawing;
@@ -96,8 +97,45 @@ namespace Windows.GeneralLedger.PingZhengYinYong
             }
         }
 
+        /// <summary>
+        /// 示例：由会计科目生成科目树（一次）。类别为根；科目的 Id 为科目编码，上级为去掉末两位的编码；
+        /// ZheJiuKeMu 为凭证辅助项类型：1 供应商往来，2 银行存款，3 客户往来，4 个人往来或部门核算。
+        /// </summary>
         private static void ShiLi()
         {
+            if (NodesAddLIst.NodesLIst.bmmlList.Count > 0)
+            {
+                return;
+            }
+            GeneralLedger.AccountingCourses.gdvaddrows();
+            string[] leiBie = { "资产", "负债", "权益", "成本", "损益" };
+            for (int i = 0; i < leiBie.Length; i++)
+            {
+                NodesAddLIst.NodesLIst.bmmlList.Add(new NodesAddLIst.BianMaMuLu(i + 1, -1, leiBie[i], "", ""));
+            }
+            foreach (Entity.GeneralLedger.AcconumtingCoursesListEntlty km in Entity.GeneralLedger.StateGeneralLedger.Listaclf)
+            {
+                string bianMa = km.KeMuBianMa;
+                int fuId = Convert.ToInt32(bianMa.Length <= 4 ? bianMa.Substring(0, 1) : bianMa.Substring(0, bianMa.Length - 2));
+                string leiXing = "";
+                if (km.FuZhuHeSuan == "供应商往来")
+                {
+                    leiXing = "1";
+                }
+                else if (bianMa == "1002")
+                {
+                    leiXing = "2";
+                }
+                else if (km.FuZhuHeSuan == "客户往来")
+                {
+                    leiXing = "3";
+                }
+                else if (km.FuZhuHeSuan == "个人往来" || km.FuZhuHeSuan == "部门核算")
+                {
+                    leiXing = "4";
+                }
+                NodesAddLIst.NodesLIst.bmmlList.Add(new NodesAddLIst.BianMaMuLu(Convert.ToInt32(bianMa), fuId, km.Kmmc, "", leiXing));
+            }
         }
 
         private void treeView1_AfterSelect(object sender, TreeViewEventArgs e)

@@ -38,16 +38,16 @@ namespace Windows.Wage.FuZhu
             this.pjbxx = new System.Windows.Forms.Panel();
             this.txtBeiZhu = new SelteVo.WinForms.UI.MyTextBox();
             this.txtYHZH = new SelteVo.WinForms.UI.MyTextBox();
-            this.cmbYHMC = new Windows.Wage.FuZhu.MyComboBox();
+            this.cmbYHMC = new Windows.MyComboBox();
             this.cbDC = new System.Windows.Forms.CheckBox();
             this.cbZFRY = new System.Windows.Forms.CheckBox();
             this.cbJS = new System.Windows.Forms.CheckBox();
             this.cbTFGZ = new System.Windows.Forms.CheckBox();
             this.butLKRQ = new System.Windows.Forms.Button();
             this.butJRRQ = new System.Windows.Forms.Button();
-            this.cmbRYLB = new Windows.Wage.FuZhu.MyComboBox();
-            this.cmbBMMC = new Windows.Wage.FuZhu.MyComboBox();
-            this.cmbBMBM = new Windows.Wage.FuZhu.MyComboBox();
+            this.cmbRYLB = new Windows.MyComboBox();
+            this.cmbBMMC = new Windows.MyComboBox();
+            this.cmbBMBM = new Windows.MyComboBox();
             this.butRYMC = new System.Windows.Forms.Button();
             this.txtLKRQ = new SelteVo.WinForms.UI.MyTextBox();
             this.txtJRRQ = new SelteVo.WinForms.UI.MyTextBox();
@@ -661,12 +661,12 @@ namespace Windows.Wage.FuZhu
         private System.Windows.Forms.Label lbRYMC;
         private System.Windows.Forms.Label lbRYBM;
         private SelteVo.WinForms.UI.MyTextBox txtRYBM;
-        private Windows.Wage.FuZhu.MyComboBox cmbBMBM;
+        private Windows.MyComboBox cmbBMBM;
         private System.Windows.Forms.Button butRYMC;
         private SelteVo.WinForms.UI.MyTextBox txtRYMC;
         private System.Windows.Forms.Button butJRRQ;
-        private Windows.Wage.FuZhu.MyComboBox cmbRYLB;
-        private Windows.Wage.FuZhu.MyComboBox cmbBMMC;
+        private Windows.MyComboBox cmbRYLB;
+        private Windows.MyComboBox cmbBMMC;
         private SelteVo.WinForms.UI.MyTextBox txtLKRQ;
         private SelteVo.WinForms.UI.MyTextBox txtJRRQ;
         private SelteVo.WinForms.UI.MyTextBox txtBeiZhu;
@@ -675,7 +675,7 @@ namespace Windows.Wage.FuZhu
         /// Its first item is an empty string, meaning no bank, which keeps the account field
         /// disabled.
         /// </summary>
-        private Windows.Wage.FuZhu.MyComboBox cmbYHMC;
+        private Windows.MyComboBox cmbYHMC;
         /// <summary>
         /// Its CheckedChanged handler locks or unlocks most fields.
         /// </summary>
