@@ -69,7 +69,12 @@ namespace Tests
 
         public static object Call(object o, string method, params object[] args)
         {
-            return o.GetType().GetMethod(method, All).Invoke(o, args);
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethod(method, All | BindingFlags.DeclaredOnly);
+                if (m != null) return m.Invoke(o, args);
+            }
+            throw new MissingMethodException(o.GetType().Name, method);
         }
 
         /// <summary>Clicks a Button or menu item held in a field of the form.</summary>
@@ -77,7 +82,29 @@ namespace Tests
         {
             object c = F<object>(form, name);
             if (c is Button) ((Button)c).PerformClick();
-            else ((ToolStripItem)c).PerformClick();
+            else if (c is ToolStripItem) ((ToolStripItem)c).PerformClick();
+            else Call(c, "OnClick", EventArgs.Empty);
+        }
+
+        /// <summary>The open form of type T (the newest one).</summary>
+        public static T Open<T>() where T : Form
+        {
+            for (int i = Application.OpenForms.Count - 1; i >= 0; i--)
+            {
+                if (Application.OpenForms[i] is T) return (T)Application.OpenForms[i];
+            }
+            return null;
+        }
+
+        /// <summary>Lets the message loop run for the given time (timers, posted calls).</summary>
+        public static void Wait(int ms)
+        {
+            var until = DateTime.Now.AddMilliseconds(ms);
+            while (DateTime.Now < until)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
         }
 
         /// <summary>Text of a dialog: its caption, a message box's message, and its controls' text.</summary>

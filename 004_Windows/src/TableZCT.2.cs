@@ -164,6 +164,19 @@ namespace Windows
 
         }
 
+        private void 人员档案ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Windows.Wage.PersonnelFiles ryda = new Windows.Wage.PersonnelFiles();
+            ryda.ShowDialog();
+        }
+
+        //原值增加、原值减少、部门转移、折旧方法调整
+        private void 变动单ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Windows.FixedAssets.GuDingZiChanBianDong bdd = new FixedAssets.GuDingZiChanBianDong(((ToolStripItem)sender).Text);
+            bdd.ShowDialog();
+        }
+
         private void butGDZCBuMenDanAn_Click(object sender, EventArgs e)
         {
             Windows.GeneralLedger.DepartmentalFiles bmda = new Windows.GeneralLedger.DepartmentalFiles();

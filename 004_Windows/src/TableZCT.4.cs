@@ -348,6 +348,7 @@ namespace Windows
             this.人员档案ToolStripMenuItem.Name = "人员档案ToolStripMenuItem";
             this.人员档案ToolStripMenuItem.Size = new System.Drawing.Size(166, 22);
             this.人员档案ToolStripMenuItem.Text = "人员档案";
+            this.人员档案ToolStripMenuItem.Click += new System.EventHandler(this.人员档案ToolStripMenuItem_Click);
             // 
             // 选项ToolStripMenuItem1
             // 
@@ -622,18 +623,21 @@ namespace Windows
             this.原值增加ToolStripMenuItem.Name = "原值增加ToolStripMenuItem";
             this.原值增加ToolStripMenuItem.Size = new System.Drawing.Size(154, 22);
             this.原值增加ToolStripMenuItem.Text = "原值增加";
+            this.原值增加ToolStripMenuItem.Click += new System.EventHandler(this.变动单ToolStripMenuItem_Click);
             // 
             // 原值减少ToolStripMenuItem
             // 
             this.原值减少ToolStripMenuItem.Name = "原值减少ToolStripMenuItem";
             this.原值减少ToolStripMenuItem.Size = new System.Drawing.Size(154, 22);
             this.原值减少ToolStripMenuItem.Text = "原值减少";
+            this.原值减少ToolStripMenuItem.Click += new System.EventHandler(this.变动单ToolStripMenuItem_Click);
             // 
             // 部门转移ToolStripMenuItem
             // 
             this.部门转移ToolStripMenuItem.Name = "部门转移ToolStripMenuItem";
             this.部门转移ToolStripMenuItem.Size = new System.Drawing.Size(154, 22);
             this.部门转移ToolStripMenuItem.Text = "部门转移";
+            this.部门转移ToolStripMenuItem.Click += new System.EventHandler(this.变动单ToolStripMenuItem_Click);
             // 
             // 使用状况变动ToolStripMenuItem
             // 
@@ -646,6 +650,7 @@ namespace Windows
             this.折旧方法调整ToolStripMenuItem.Name = "折旧方法调整ToolStripMenuItem";
             this.折旧方法调整ToolStripMenuItem.Size = new System.Drawing.Size(154, 22);
             this.折旧方法调整ToolStripMenuItem.Text = "折旧方法调整";
+            this.折旧方法调整ToolStripMenuItem.Click += new System.EventHandler(this.变动单ToolStripMenuItem_Click);
             // 
             // 累计折旧调整ToolStripMenuItem
             // 

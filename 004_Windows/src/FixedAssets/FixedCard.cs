@@ -86,9 +86,9 @@ namespace Windows.FixedAssets
             LoadLable(txtZJFF, lbZJFF, "平均年限法(一)");
             LoadLable(txtBZ, lbBZ, "人民币");
             LoadLable(txtJCZ, lbJCZ, "0.00");
-            LoadLable(txtYZJL, lbYZJL, "0.00");
+            LoadLable(txtYZJE, lbYZJE, "0.00");
             LoadLable(txtXM, lbXM, " ");
-            LoadLable(txtLRRQ, lbLRRQ, StaticUserName.user.UserName);
+            LoadLable(txtLRRQ, lbLRRQ, StaticUserName.user.CaoZuoRiQi);
             LoadLable(txtRiQi, lbRiQi, "2005-5-9");
 
             TopMost = true;   
@@ -124,11 +124,13 @@ namespace Windows.FixedAssets
         /// Pads the text with leading spaces until the label is at least as wide as its text box,
         /// which right-aligns the value over the box. The loop ends only because the labels have
         /// AutoSize on and grow with each added space. With AutoSize off the width would never
-        /// change and this would never return.
+        /// change and this would never return. A text of spaces only is left as it is, since Mono
+        /// gives it no width.
         /// </summary>
         private string LoadLable(TextBox tb, Label l, string str)
         {
-            while (l.Width < tb.Width)
+            l.Text = str;
+            while (l.Width < tb.Width && str.Trim() != "")
             {
                 str = " " + str;
                 l.Text = str;
@@ -147,7 +149,7 @@ namespace Windows.FixedAssets
             // The padding goes into tb.Text itself, so the box and the label hold the same spaced
             // text. LableClick and ButtonDown trim it before editing, and SaveFixeCard trims what
             // it stores.
-            while (l.Width < tb.Width)
+            while (l.Width < tb.Width && tb.Text.Trim() != "")
             {
                 tb.Text = " " + tb.Text;
                 l.Text = tb.Text;

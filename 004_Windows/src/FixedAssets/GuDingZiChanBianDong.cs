@@ -18,6 +18,15 @@ namespace Windows.FixedAssets
             InitializeComponent();
             
         }
+
+        /// <summary>
+        /// 打开时显示给定的变动单（原值增加、原值减少、部门转移、折旧方法调整）
+        /// </summary>
+        public GuDingZiChanBianDong(string bianDongDan)
+            : this()
+        {
+            this.Load += (sender, e) => toolStripComboBox1.Text = bianDongDan;
+        }
         #region  //系统方法
         /// <summary>
         /// 加载完毕
@@ -263,10 +272,10 @@ namespace Windows.FixedAssets
         string LoadLable(TextBox tb, Label l, string str)
         {
             // Right-aligns the value by adding spaces in front until the auto-sized label is at
-            // least as wide as its text box. The loop ends only because each added space widens an
-            // AutoSize label. Text is set only inside the loop, so a label that is already wide
-            // enough keeps its earlier text.
-            while (l.Width < tb.Width)
+            // least as wide as its text box. The loop ends because each added space widens an
+            // AutoSize label; a text of spaces only is left as it is, since Mono gives it no width.
+            l.Text = str;
+            while (l.Width < tb.Width && str.Trim() != "")
             {
                 str = " " + str;
                 l.Text = str;
@@ -287,8 +296,8 @@ namespace Windows.FixedAssets
             l.Text = tb.Text;
             // The padding goes into tb.Text as well, so the box and the label hold the same padded
             // string. LableClick and ButtonDown trim it off again. The loop ends only because the
-            // AutoSize label grows with every added space.
-            while (l.Width < tb.Width)
+            // AutoSize label grows with every added space (not a text of spaces only).
+            while (l.Width < tb.Width && tb.Text.Trim() != "")
             {
                 tb.Text = " " + tb.Text;
                 l.Text = tb.Text;
@@ -331,6 +340,18 @@ namespace Windows.FixedAssets
             l.Visible = false;
             tb.Visible = true;
             tb.Text = l.Text.Trim();
+            tb.Focus();
+        }
+        /// <summary>
+        /// 卡片参照：选中的卡片编号写入编号框，离开编号框时载入该卡片
+        /// </summary>
+        private void KaPianCanZhaoXuanZe(TextBox tb)
+        {
+            FuZhu.KaPianCanZhao kpcz = new FuZhu.KaPianCanZhao();
+            if (kpcz.ShowDialog() == DialogResult.OK)
+            {
+                tb.Text = kpcz.dgvKPCZ.CurrentRow.Cells[0].Value.ToString();
+            }
             tb.Focus();
         }
         #endregion
@@ -488,6 +509,7 @@ namespace Windows.FixedAssets
         private void butKPBH_MouseDown(object sender, MouseEventArgs e)
         {
             ButtonDown(butKPBH, txtKPBH, lbKPBH);
+            KaPianCanZhaoXuanZe(txtKPBH);
             txtKPBH.Focus();
         }
 
@@ -690,6 +712,7 @@ namespace Windows.FixedAssets
         private void butBKPBH_MouseDown(object sender, MouseEventArgs e)
         {
             ButtonDown(butBKPBH, txtBKPBH, lbBKPBH);
+            KaPianCanZhaoXuanZe(txtBKPBH);
         }
 
         private void butBGDZCBH_MouseDown(object sender, MouseEventArgs e)
@@ -1133,6 +1156,7 @@ namespace Windows.FixedAssets
         private void butJKPBH_MouseDown(object sender, MouseEventArgs e)
         {
             ButtonDown(butJKPBH, txtJKPBH, lbJKPBH);
+            KaPianCanZhaoXuanZe(txtJKPBH);
         }
 
         private void butJGDZCBH_MouseDown(object sender, MouseEventArgs e)
@@ -1368,6 +1392,7 @@ namespace Windows.FixedAssets
         private void butZKPBH_MouseDown(object sender, MouseEventArgs e)
         {
             ButtonDown(butZKPBH, txtZKPBH, lbZKPBH);
+            KaPianCanZhaoXuanZe(txtZKPBH);
         }
 
         private void butZGDZCBH_MouseDown(object sender, MouseEventArgs e)

@@ -12,7 +12,7 @@ namespace Windows.FixedAssets.FuZhu
     /// </summary>
     public class KaPianCanZhao : System.Windows.Forms.Form
     {
-        private System.Windows.Forms.DataGridView dgvKPCZ;
+        public System.Windows.Forms.DataGridView dgvKPCZ;
         private System.Windows.Forms.Button button1;
         private System.Windows.Forms.Button button2;
         private System.Windows.Forms.DataGridViewTextBoxColumn KPBH;
@@ -85,6 +85,23 @@ namespace Windows.FixedAssets.FuZhu
             catch
             {
             }               
+        }
+
+        //确定：选中的卡片在 dgvKPCZ.CurrentRow
+        private void button2_Click(object sender, EventArgs e)
+        {
+            if (dgvKPCZ.CurrentRow == null)
+            {
+                return;
+            }
+            this.DialogResult = DialogResult.OK;
+            this.Close();
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            this.DialogResult = DialogResult.Cancel;
+            this.Close();
         }
 
         public void EditingControl_KeyPress(object sender, KeyPressEventArgs e)
@@ -163,6 +180,7 @@ namespace Windows.FixedAssets.FuZhu
             this.button1.TabIndex = 3;
             this.button1.Text = "取消";
             this.button1.UseVisualStyleBackColor = true;
+            this.button1.Click += new System.EventHandler(this.button1_Click);
             // 
             // button2
             // 
@@ -172,6 +190,7 @@ namespace Windows.FixedAssets.FuZhu
             this.button2.TabIndex = 1;
             this.button2.Text = "确定";
             this.button2.UseVisualStyleBackColor = true;
+            this.button2.Click += new System.EventHandler(this.button2_Click);
             // 
             // dataGridViewTextBoxColumn1
             // 
