@@ -135,8 +135,19 @@ namespace Tests
             var texts = new List<string>();
             Exception error = null;
             var timer = new System.Windows.Forms.Timer { Interval = 30 };
+            var handled = new Dictionary<Form, DateTime>();
             timer.Tick += (s, e) =>
             {
+                // A dialog still open 20 s after its handler ran would hang the run: close it.
+                foreach (var h in handled)
+                {
+                    if (!h.Key.IsDisposed && h.Key.Visible && DateTime.Now - h.Value > TimeSpan.FromSeconds(20))
+                    {
+                        if (error == null) error = new Exception("dialog left open: " + Text(h.Key));
+                        h.Key.DialogResult = DialogResult.Cancel;
+                        h.Key.Close();
+                    }
+                }
                 for (int i = Application.OpenForms.Count - 1; i >= 0; i--)
                 {
                     Form f = Application.OpenForms[i];
@@ -144,6 +155,7 @@ namespace Tests
                     seen.Add(f);
                     texts.Add(Text(f));
                     Action<Form> handler = queue.Count == 0 ? null : queue.Dequeue();
+                    handled[f] = DateTime.Now;
                     // Posted rather than run here, so that a dialog the handler opens gets its own tick.
                     f.BeginInvoke(new Action(() =>
                     {

@@ -139,10 +139,10 @@ namespace Windows
                 Windows.GeneralLedger.ShenHePingZhengXia shpzxia = new GeneralLedger.ShenHePingZhengXia();
                 DialogResult result2 = shpzxia.ShowDialog();
 
-                if (result2 == DialogResult.OK)
+                if (result2 == DialogResult.OK && shpzxia.dgvShow.CurrentCell != null)
                 {
-                    // Needs a current cell in the lower dialog's grid when it returns OK. Its row
-                    // index picks the voucher to open.
+                    // The current cell's row index picks the voucher to open; with an empty list
+                    // there is none and nothing opens.
                     Windows.GeneralLedger.ShengHeCompleteProof shpzcompleteproof = new GeneralLedger.ShengHeCompleteProof(shpzxia.dgvShow.CurrentCell.RowIndex);
                     shpzcompleteproof.ShowDialog();
                 }

@@ -98,6 +98,10 @@ namespace Entity.GeneralLedger
         public string Jiefangheji { get; set; }
         public string Daifangheji { get; set; }
         public bool IsShenghe { get; set; }
+        /// <summary>
+        /// 系统名（凭证来自总账）
+        /// </summary>
+        public string xit { get { return "总账"; } }
     }
 
     /// <summary>

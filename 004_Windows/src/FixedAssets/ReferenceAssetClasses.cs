@@ -27,6 +27,9 @@ namespace Windows.FixedAssets
         public ReferenceAssetClasses()
         {
             this.InitializeComponent();
+            // Mono destroys a dialog's handles when it closes, and a TreeView without a handle
+            // loses its SelectedNode; taken out of the form, the tree keeps the choice for the caller.
+            this.FormClosed += (sender, e) => this.tvZC.Parent.Controls.Remove(this.tvZC);
         }
 
         private void butOK_Click(object sender, EventArgs e)

@@ -1688,7 +1688,8 @@ namespace Windows.GeneralLedger
             }
             else if (dztype == 0)
             {
-                for (int i = 0; i < StateGeneralLedger.listPingZheng.Count; i++)
+                // Starts at the voucher shown (xiang), so that one is the voucher changed.
+                for (int i = Math.Max(xiang, 0); i < StateGeneralLedger.listPingZheng.Count; i++)
                 {
                     Pingzheng pza = StateGeneralLedger.listPingZheng[i];
                     pza = new Pingzheng(StateGeneralLedger.listPingZheng.Count + 1, txtzis.Text, txtzi.Text.Trim() + " - " + txtzis.Text, textBox3.Text, textBox4.Text, textBox5.Text, txtzy1.Text, kmmc[0], txtjfje1.Text, txtdfje1.Text, txtzy2.Text, kmmc[1], txtjfje2.Text, txtdfje2.Text, txtzy3.Text, kmmc[2], txtjfje3.Text, txtdfje3.Text, txtzy4.Text, kmmc[3], txtjfje4.Text, txtdfje4.Text, txtzy5.Text, kmmc[4], txtjfje5.Text, txtdfje5.Text, lbJIzhang.Text, lbChuNa.Text, lbShengHe.Text, lbZhiDan.Text, txtjfjez.Text, txtdfjez.Text, false);
@@ -1812,8 +1813,8 @@ namespace Windows.GeneralLedger
                 }
             }
 
-            // The new number is "000" followed by Count + 1: Count 2 gives "0003".
-            txtzis.Text = "000" + (StateGeneralLedger.listPingZheng.Count + 1);
+            // The new number is Count + 1 in four digits: Count 2 gives "0003", Count 9 gives "0010".
+            txtzis.Text = (StateGeneralLedger.listPingZheng.Count + 1).ToString("0000");
             txtzy1.Text = "";
             txtzy2.Text = ""; txtzy2.Enabled = false;
             txtzy3.Text = ""; txtzy3.Enabled = false;
@@ -2193,11 +2194,12 @@ namespace Windows.GeneralLedger
                 for (int i = 0; i < StateGeneralLedger.listPingZheng.Count; i++)
                 {
                     Pingzheng pingzheng = StateGeneralLedger.listPingZheng[i];
-                    // Vouchers are matched by their date text against textBox3, not by number.
+                    // The voucher shown is matched by its number (Type) against txtzis.
                     // Entries in listPingZhengFuZhu are left as they are.
-                    if (pingzheng.Time == textBox3.Text)
+                    if (pingzheng.Type.Trim() == txtzis.Text.Trim())
                     {
                         StateGeneralLedger.listPingZheng.Remove(pingzheng);
+                        break;
                     }
                 }
                 xiang = StateGeneralLedger.listPingZheng.Count - 1;

@@ -218,6 +218,8 @@ namespace Windows.GeneralLedger
             gbShow.Height = this.Height - 80;
             foreach (DepartmentalFilesEntity item in TaoZhangOneStatic.listDepartmentalFilesEntityOne)
             {
+                // A department already in the tree is not added again on the next Resize.
+                if (tvBM.Nodes.ContainsKey(item.No)) continue;
                 TreeNode tn = new TreeNode();
                 tn.Text = "(" + item.No + ") " + item.Name;
                 tn.Name = item.No;

@@ -407,28 +407,11 @@ namespace Windows.GeneralLedger
                                          {
                                              ss.NianChuYuE = "0";
                                          }
-                                         // Each amount is cut at the first '.' and only the
-                                         // integer part is summed. So children "12.75" and "3.40"
-                                         // give the parent 12 + 3 = "15.00". Children with an
-                                         // empty balance are skipped.
-                                         int aa = 0;
-                                         if (ss.NianChuYuE.IndexOf('.') != -1)
-                                         {
-                                             aa = Convert.ToInt32(ss.NianChuYuE.Substring(0, ss.NianChuYuE.IndexOf('.')));
-                                         }
-                                         else
-                                         {
-                                             aa = Convert.ToInt32(ss.NianChuYuE);
-                                         }
-                                         int bb = 0;
-                                         if (sss.NianChuYuE.IndexOf('.') != -1)
-                                         {
-                                             bb = Convert.ToInt32(sss.NianChuYuE.Substring(0, sss.NianChuYuE.IndexOf('.')));
-                                         }
-                                         else
-                                         {
-                                             bb = Convert.ToInt32(sss.NianChuYuE);
-                                         }
+                                         // Amounts are summed with their decimals, so children
+                                         // "12.75" and "3.40" give the parent "16.15". Children
+                                         // with an empty balance are skipped.
+                                         decimal aa = Convert.ToDecimal(ss.NianChuYuE);
+                                         decimal bb = Convert.ToDecimal(sss.NianChuYuE);
 
                                          ss.NianChuYuE = (aa + bb).ToString("0.00");
 
@@ -500,11 +483,11 @@ namespace Windows.GeneralLedger
 
             r.Cells["ncye"].Style = style0;
             string fuid = r.Cells["FuId"].Value.ToString();
-            // A FuId of "-1" marks a top-level account. Any other value indents the name with
-            // three spaces.
+            // A FuId of "-1" marks a top-level account. Any other value indents the name. The name
+            // is Cells[6]: the hidden Id column is also named kmmc and comes first.
             if (fuid != "-1")
             {
-                r.Cells["kmmc"].Value = "   " + r.Cells["kmmc"].Value.ToString();
+                r.Cells[6].Style.Padding = new Padding(18, 0, 0, 0);
             }
         }
         int jishiqi = 0;

@@ -326,7 +326,7 @@ namespace Windows.GeneralLedger
             // counts above were taken from.
             dgvShow.DataSource = StateGeneralLedger.listPingZheng;
             dgvShow.AutoGenerateColumns = false;
-            // DisplayIndex changes only the on-screen order. Index-based access such as Cells[33]
+            // DisplayIndex changes only the on-screen order. Index-based access such as Cells[32]
             // still follows the order in which the columns were added.
             dgvShow.Columns["ZhiDanRiQi"].DisplayIndex = 0;
             dgvShow.Columns["No"].DisplayIndex = 1;
@@ -370,11 +370,11 @@ namespace Windows.GeneralLedger
         {
             try
             {
-                // Cells[33] is a position, not a name: it counts columns in the order
-                // dgvShowColumns adds them, so adding, removing or reordering any Add call shifts
-                // which column is read. Any failure here, such as a null Value, is swallowed and
-                // the row keeps its existing style.
-                bool b = Convert.ToBoolean(dgvShow.Rows[e.RowIndex].Cells[33].Value.ToString());
+                // Cells[32] is a position, not a name: it counts columns in the order
+                // dgvShowColumns adds them (32 is IsShenghe), so adding, removing or reordering any
+                // Add call shifts which column is read. Any failure here, such as a null Value, is
+                // swallowed and the row keeps its existing style.
+                bool b = Convert.ToBoolean(dgvShow.Rows[e.RowIndex].Cells[32].Value.ToString());
                 if (b == true)
                 {
                     // This style is only ever applied, never cleared. A row keeps the highlight

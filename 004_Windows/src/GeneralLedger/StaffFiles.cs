@@ -136,9 +136,8 @@ namespace Windows.GeneralLedger
                         {
                             try
                             {
-                                // The attribute cell is not copied. The stored record always gets
-                                // an empty attribute.
-                                StaffFiless staffFiless = new StaffFiless(5, this.dgvZhiYuan.Rows[this.dgvZhiYuan.Rows.Count - 1].Cells["zybh"].Value.ToString(), this.dgvZhiYuan.Rows[this.dgvZhiYuan.Rows.Count - 1].Cells["zymc"].Value.ToString(), this.dgvZhiYuan.Rows[this.dgvZhiYuan.Rows.Count - 1].Cells["zybm"].Value.ToString(), "");
+                                // The attribute cell (zysx) is copied with the others.
+                                StaffFiless staffFiless = new StaffFiless(5, this.dgvZhiYuan.Rows[this.dgvZhiYuan.Rows.Count - 1].Cells["zybh"].Value.ToString(), this.dgvZhiYuan.Rows[this.dgvZhiYuan.Rows.Count - 1].Cells["zymc"].Value.ToString(), this.dgvZhiYuan.Rows[this.dgvZhiYuan.Rows.Count - 1].Cells["zybm"].Value.ToString(), Convert.ToString(this.dgvZhiYuan.Rows[this.dgvZhiYuan.Rows.Count - 1].Cells["zysx"].Value));
                                 // The last list item is the blank row the user just filled in. It
                                 // is replaced in place, and only then is a new blank record
                                 // appended behind it.
@@ -269,7 +268,7 @@ namespace Windows.GeneralLedger
             {
                 if (this.dgvZhiYuan[3, this.dgvZhiYuan.Rows.Count - 1].Value.ToString().Trim() != "")
                 {
-                    StaffFiless staffFiless = new StaffFiless(5, this.dgvZhiYuan.Rows[this.dgvZhiYuan.Rows.Count - 1].Cells["zybh"].Value.ToString(), this.dgvZhiYuan.Rows[this.dgvZhiYuan.Rows.Count - 1].Cells["zymc"].Value.ToString(), this.dgvZhiYuan.Rows[this.dgvZhiYuan.Rows.Count - 1].Cells["zybm"].Value.ToString(), "");
+                    StaffFiless staffFiless = new StaffFiless(5, this.dgvZhiYuan.Rows[this.dgvZhiYuan.Rows.Count - 1].Cells["zybh"].Value.ToString(), this.dgvZhiYuan.Rows[this.dgvZhiYuan.Rows.Count - 1].Cells["zymc"].Value.ToString(), this.dgvZhiYuan.Rows[this.dgvZhiYuan.Rows.Count - 1].Cells["zybm"].Value.ToString(), Convert.ToString(this.dgvZhiYuan.Rows[this.dgvZhiYuan.Rows.Count - 1].Cells["zysx"].Value));
                     StateGeneralLedger.listStaffFiles[StateGeneralLedger.listStaffFiles.Count - 1] = staffFiless;
                     StaffFiless sf = new StaffFiless(6, "", "", "", "");
                     StateGeneralLedger.listStaffFiles.Add(sf);
@@ -374,7 +373,7 @@ namespace Windows.GeneralLedger
                             if(re == this.dgvZhiYuan.Rows.Count-1)
                             {
 
-                                StaffFiless sf = new StaffFiless(5, this.dgvZhiYuan.Rows[this.dgvZhiYuan.Rows.Count - 1].Cells["zybh"].Value.ToString(), this.dgvZhiYuan.Rows[this.dgvZhiYuan.Rows.Count - 1].Cells["zymc"].Value.ToString(), this.dgvZhiYuan.Rows[this.dgvZhiYuan.Rows.Count - 1].Cells["zybm"].Value.ToString(), "");
+                                StaffFiless sf = new StaffFiless(5, this.dgvZhiYuan.Rows[this.dgvZhiYuan.Rows.Count - 1].Cells["zybh"].Value.ToString(), this.dgvZhiYuan.Rows[this.dgvZhiYuan.Rows.Count - 1].Cells["zymc"].Value.ToString(), this.dgvZhiYuan.Rows[this.dgvZhiYuan.Rows.Count - 1].Cells["zybm"].Value.ToString(), Convert.ToString(this.dgvZhiYuan.Rows[this.dgvZhiYuan.Rows.Count - 1].Cells["zysx"].Value));
                                 StateGeneralLedger.listStaffFiles[StateGeneralLedger.listStaffFiles.Count - 1] = sf;
                                 StaffFiless staffFiless = new StaffFiless(6, "", "", "", "");
                                 StateGeneralLedger.listStaffFiles.Add(staffFiless);
@@ -419,7 +418,7 @@ namespace Windows.GeneralLedger
             // Save is disabled until the next click on Add. It overwrites the last list slot with
             // the grid's last row and appends no blank record.
             this.toolStripMenuItem1.Enabled = false;
-            StaffFiless staffFiless = new StaffFiless(5, this.dgvZhiYuan.Rows[this.dgvZhiYuan.Rows.Count - 1].Cells["zybh"].Value.ToString(), this.dgvZhiYuan.Rows[this.dgvZhiYuan.Rows.Count - 1].Cells["zymc"].Value.ToString(), this.dgvZhiYuan.Rows[this.dgvZhiYuan.Rows.Count - 1].Cells["zybm"].Value.ToString(), "");
+            StaffFiless staffFiless = new StaffFiless(5, this.dgvZhiYuan.Rows[this.dgvZhiYuan.Rows.Count - 1].Cells["zybh"].Value.ToString(), this.dgvZhiYuan.Rows[this.dgvZhiYuan.Rows.Count - 1].Cells["zymc"].Value.ToString(), this.dgvZhiYuan.Rows[this.dgvZhiYuan.Rows.Count - 1].Cells["zybm"].Value.ToString(), Convert.ToString(this.dgvZhiYuan.Rows[this.dgvZhiYuan.Rows.Count - 1].Cells["zysx"].Value));
             StateGeneralLedger.listStaffFiles[StateGeneralLedger.listStaffFiles.Count - 1] = staffFiless;
         }
         //删除按钮
@@ -734,6 +733,9 @@ namespace Windows.GeneralLedger
             this.dgvZhiYuan1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             this.dgvZhiYuan1.Size = new System.Drawing.Size(32, 26);
             this.dgvZhiYuan1.TabIndex = 1;
+            // This empty 32x26 grid lies under the staff grid. Mono fails to paint a grid that small
+            // with no columns (and then closes the form), so it is not shown.
+            this.dgvZhiYuan1.Visible = false;
             this.dgvZhiYuan1.Scroll += new System.Windows.Forms.ScrollEventHandler(this.dgvZhiYuan_Scroll);
             this.dgvZhiYuan1.CellLeave += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvZhiYuan1_CellLeave);
             this.dgvZhiYuan1.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvZhiYuan_CellClick);

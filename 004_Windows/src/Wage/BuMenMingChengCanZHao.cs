@@ -135,6 +135,9 @@ namespace Windows.Wage
         public BuMenMingChengCanZHao()
         {
             InitializeComponent();
+            // Mono destroys a dialog's handles when it closes, and a TreeView without a handle
+            // loses its SelectedNode; taken out of the form, the tree keeps the choice for the caller.
+            this.FormClosed += (sender, e) => this.tvShow.Parent.Controls.Remove(this.tvShow);
         }
 
         private void BuMenMingChengCanZHao_Load(object sender, System.EventArgs e)

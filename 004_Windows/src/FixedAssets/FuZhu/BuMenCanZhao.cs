@@ -10,6 +10,9 @@ namespace Windows.FixedAssets.FuZhu
         public BuMenCanZhao()
         {
             InitializeComponent();
+            // Mono destroys a dialog's handles when it closes, and a TreeView without a handle
+            // loses its SelectedNode; taken out of the form, the tree keeps the choice for the caller.
+            this.FormClosed += (sender, e) => this.tvBMCK.Parent.Controls.Remove(this.tvBMCK);
         }
 
         private void BuMenCanZhao_Load(object sender, EventArgs e)

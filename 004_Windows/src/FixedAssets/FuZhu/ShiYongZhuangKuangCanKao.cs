@@ -15,6 +15,9 @@ namespace Windows.FixedAssets.FuZhu
         public ShiYongZhuangKuangCanKao()
         {
             InitializeComponent();
+            // Mono destroys a dialog's handles when it closes, and a TreeView without a handle
+            // loses its SelectedNode; taken out of the form, the tree keeps the choice for the caller.
+            this.FormClosed += (sender, e) => this.tvSYZKCK.Parent.Controls.Remove(this.tvSYZKCK);
         }
 
         /// <summary>

@@ -27,6 +27,9 @@ namespace Windows.FixedAssets.FuZhu
         public ZengJianFangShiCanZhao()
         {
             InitializeComponent();
+            // Mono destroys a dialog's handles when it closes, and a TreeView without a handle
+            // loses its SelectedNode; taken out of the form, the tree keeps the choice for the caller.
+            this.FormClosed += (sender, e) => this.tvZJFSCZ.Parent.Controls.Remove(this.tvZJFSCZ);
         }
 
         private void ZengJianFangShiCanZhao_Load(object sender, EventArgs e)

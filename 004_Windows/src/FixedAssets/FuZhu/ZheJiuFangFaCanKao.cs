@@ -8,6 +8,9 @@ namespace Windows.FixedAssets.FuZhu
         public ZheJiuFangFaCanKao()
         {
             InitializeComponent();
+            // Mono destroys a dialog's handles when it closes, and a TreeView without a handle
+            // loses its SelectedNode; taken out of the form, the tree keeps the choice for the caller.
+            this.FormClosed += (sender, e) => this.tvZJFFCK.Parent.Controls.Remove(this.tvZJFFCK);
         }
 
         private void ZheJiuFangFaCanKao_Load(object sender, EventArgs e)

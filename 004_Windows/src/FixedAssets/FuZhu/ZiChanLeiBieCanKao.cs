@@ -189,6 +189,9 @@ namespace Windows.FixedAssets.FuZhu
         public ZiChanLeiBieCanKao()
         {
             InitializeComponent();
+            // Mono destroys a dialog's handles when it closes, and a TreeView without a handle
+            // loses its SelectedNode; taken out of the form, the tree keeps the choice for the caller.
+            this.FormClosed += (sender, e) => this.tvZCLB.Parent.Controls.Remove(this.tvZCLB);
         }
 
         private void ZiChanLeiBieCanKao_Load(object sender, EventArgs e)

@@ -36,6 +36,9 @@ namespace Windows.GeneralLedger.PingZhengYinYong
         public KeMuCanKao()
         {
             this.InitializeComponent();
+            // Mono destroys a dialog's handles when it closes, and a TreeView without a handle
+            // loses its SelectedNode; taken out of the form, the tree keeps the choice for the caller.
+            this.FormClosed += (sender, e) => this.treeView1.Parent.Controls.Remove(this.treeView1);
         }
 
         private void treeView1_DoubleClick(object sender, EventArgs e)
