@@ -19,6 +19,7 @@ namespace Tests
         static readonly AutoResetEvent ready = new AutoResetEvent(false);
         static Action job;
         static Exception failure;
+        static int depth;
         static readonly AutoResetEvent done = new AutoResetEvent(false);
 
         static UI()
@@ -136,8 +137,11 @@ namespace Tests
             Exception error = null;
             var timer = new System.Windows.Forms.Timer { Interval = 30 };
             var handled = new Dictionary<Form, DateTime>();
+            int level = ++depth;
             timer.Tick += (s, e) =>
             {
+                // Only the innermost Modal call answers dialogs.
+                if (level != depth) return;
                 // A dialog still open 20 s after its handler ran would hang the run: close it.
                 foreach (var h in handled)
                 {
@@ -180,6 +184,7 @@ namespace Tests
             }
             finally
             {
+                depth--;
                 timer.Stop();
                 timer.Dispose();
             }

@@ -472,7 +472,10 @@ namespace Windows.Wage
                 this.lbRQ.Text = "2005年5月";
             }
             // Seeds the static list that the grid binds to and that both recalculation handlers
-            // rewrite in place. The last row carries totals and has no rate or quick deduction.
+            // rewrite in place, on the first load only. The last row carries totals and has no
+            // rate or quick deduction.
+            if (Entity.WageEntity.StaticWageProjectSettings.listpite.Count == 0)
+            {
             Entity.WageEntity.PersonalIncomeTaxEntity grsds = new Entity.WageEntity.PersonalIncomeTaxEntity(1, "陈明", "1", "工资", "5,325.00", "800.00", "4,525.00", "15.00", "125.00", "553.75");
             Entity.WageEntity.StaticWageProjectSettings.listpite.Add(grsds);
             Entity.WageEntity.PersonalIncomeTaxEntity grsds2 = new Entity.WageEntity.PersonalIncomeTaxEntity(2, "孙强", "1", "工资", "3,235.00", "800.00", "2,435.00", "15.00", "125.00", "240.25");
@@ -485,6 +488,7 @@ namespace Windows.Wage
             Entity.WageEntity.StaticWageProjectSettings.listpite.Add(grsds5);
             Entity.WageEntity.PersonalIncomeTaxEntity grsds6 = new Entity.WageEntity.PersonalIncomeTaxEntity(6, "合计", "1", "工资", "18,737.50", "4,000.00", "14,737.50", "", "", "1,618.63");
             Entity.WageEntity.StaticWageProjectSettings.listpite.Add(grsds6);
+            }
             this.BinddgvShow();
             this.dgvShow.DataSource = Entity.WageEntity.StaticWageProjectSettings.listpite;
             this.lbrs.Text = "总人数：" + Entity.WageEntity.StaticWageProjectSettings.listpite.Count;

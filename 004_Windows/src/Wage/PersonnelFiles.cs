@@ -42,12 +42,14 @@ namespace Windows.Wage
             // PersonnelFiles_Resize, or the layout will jump on the first resize.
             dgvShow.Width = this.Width - 8;
             dgvShow.Height = this.Height - 140;
-            // Each load appends these two records to the shared static list, so the list grows by
-            // two every time the form is loaded.
+            // The two sample records go into the shared static list on the first load only.
+            if (StaticWageProjectSettings.listpf.Count == 0)
+            {
             PersonnelFilesEntity entity = new PersonnelFilesEntity(1, "管理部", "001", "李明", "企业管理人员", "工商银行", "5423154877", "是","是","否", "", "汉", "", "否","2008-8-8", "", "");
             StaticWageProjectSettings.listpf.Add(entity);
             PersonnelFilesEntity entity1 = new PersonnelFilesEntity(2, "采购部", "002", "李明2", "企业管理人员", "工商银行", "5423154877", "是", "是", "否", "", "汉", "", "否", "2008-8-8", "", "");
             StaticWageProjectSettings.listpf.Add(entity1);
+            }
             //人员档案
             dgvShowColumn();
             // The columns are built before binding so that bound values map to them through
@@ -346,6 +348,9 @@ namespace Windows.Wage
                     break;
                 }
             }
+            // The list's position may point past its end now; Mono's grid would move to it when
+            // rebinding, so the position is brought back within the list first.
+            ((CurrencyManager)BindingContext[StaticWageProjectSettings.listpf]).Refresh();
             dgvShow.DataSource = null;
             dgvShowColumn();
             dgvShow.DataSource = StaticWageProjectSettings.listpf;

@@ -302,11 +302,12 @@ namespace Windows.Wage.FuZhu
         }
       
         /// <summary>
-        /// Keeps code and name in step. With no break the last match wins, so choosing 财务部 sets the
-        /// code to 002, not 001.
+        /// Keeps code and name in step. A code already shown under this name (财务部 has 001 and 002)
+        /// is kept, so the code chosen in cmbBMBM is not replaced when it sets the name.
         /// </summary>
         private void cmbBMMC_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (liststr.Exists(v => v[0] == cmbBMBM.Text.Trim() && v[2].Trim() == cmbBMMC.SelectedItem.ToString().Trim())) return;
             foreach (string[] v in liststr)
             {
                 if (v[2].Trim() == cmbBMMC.SelectedItem.ToString().Trim())
