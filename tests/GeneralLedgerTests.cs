@@ -40,6 +40,7 @@ namespace Tests
                     var name = UI.F<TextBox>(df, "txtBuMenMingCheng");
                     var tv = UI.F<TreeView>(df, "tvBM");
                     UI.Click(df, "butAdd");
+                    code.Text = "";
                     UI.Click(df, "butSave");
                     code.Text = "8";
                     UI.Click(df, "butSave");

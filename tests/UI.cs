@@ -132,7 +132,8 @@ namespace Tests
         public static List<string> Modal(Action open, params Action<Form>[] handlers)
         {
             var queue = new Queue<Action<Form>>(handlers);
-            var seen = new HashSet<Form>();
+            // Dialogs already open belong to an outer call.
+            var seen = new HashSet<Form>(Application.OpenForms.Cast());
             var texts = new List<string>();
             Exception error = null;
             var timer = new System.Windows.Forms.Timer { Interval = 30 };
