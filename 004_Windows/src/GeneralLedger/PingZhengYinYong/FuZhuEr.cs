@@ -12,7 +12,7 @@ namespace Windows.GeneralLedger.PingZhengYinYong
         public SelteVo.WinForms.UI.MyTextBox txtJieSuanFangShi;
         public SelteVo.WinForms.UI.MyTextBox txtPiaoHao;
         public SelteVo.WinForms.UI.MyTextBox txtRiQi;
-        private Label label1;
+        protected Label label1;
         private Label label2;
         private Label label3;
         private Button butRiQi;
@@ -107,7 +107,7 @@ namespace Windows.GeneralLedger.PingZhengYinYong
             this.Close();
         }
 
-        private void txt_KeyPress(object sender, KeyPressEventArgs e)
+        protected void txt_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.KeyChar = FuZhuFangFa.CharValue(e.KeyChar);
         }
