@@ -62,9 +62,19 @@ namespace Tests
                     Assert.Equal("(801)会计科", tv.Nodes["8"].Nodes[0].Text);
                     df.Width += 20;
                     Assert.Single(tv.Nodes.Cast<TreeNode>(), n => n.Name == "8");
+                    UI.Click(df, "butAdd");
+                    code.Text = "802";
+                    name.Text = "出纳科";
+                    UI.Click(df, "butSave");
                     tv.SelectedNode = tv.Nodes["8"].Nodes[0];
                     UI.Click(df, "删除ToolStripMenuItem");
-                    Assert.Empty(tv.Nodes["8"].Nodes);
+                    UI.Click(df, "butAdd");
+                    code.Text = "803";
+                    name.Text = "审计科";
+                    UI.Click(df, "butSave");
+                    // After a delete a new department still gets an Id no other one holds.
+                    Assert.Equal(TaoZhangOneStatic.bmList.Count, TaoZhangOneStatic.bmList.Select(b => b.Id).Distinct().Count());
+                    Assert.Equal("(802)出纳科|(803)审计科", string.Join("|", tv.Nodes["8"].Nodes.Cast<TreeNode>().Select(n => n.Text)));
                     df.Close();
                 }, UI.Answer(DialogResult.OK), UI.Answer(DialogResult.OK), UI.Answer(DialogResult.OK));
                 Assert.Contains("部门编码不能为空", seen[1]);
@@ -130,10 +140,12 @@ namespace Tests
                     Assert.All(g.Rows.Cast<DataGridViewRow>(), r => Assert.StartsWith("1", r.Cells[2].Value.ToString()));
                     UI.Click(ac, "butAdd");
                     Assert.Equal(count + 1, g.Rows.Count);
-                    Assert.Equal("测试科目", g.Rows[count].Cells[3].Value);
-                    g.CurrentCell = g.Rows[count].Cells[2];
+                    // The new account stands in its place by code, after 100906.
+                    int row = StateGeneralLedger.Listaclf.FindIndex(k => k.KeMuBianMa == "100906") + 1;
+                    Assert.Equal("100907|测试科目", g.Rows[row].Cells[2].Value + "|" + g.Rows[row].Cells[3].Value);
+                    g.CurrentCell = g.Rows[row].Cells[2];
                     UI.Click(ac, "butUpdate");
-                    Assert.Equal("改名科目", g.Rows[count].Cells[3].Value);
+                    Assert.Equal("改名科目", g.Rows[row].Cells[3].Value);
                     ac.Close();
                 }, add =>
                 {
@@ -141,19 +153,23 @@ namespace Tests
                     os.txtKeMuBianMa.Text = "1001";
                     os.txtKeMuMingCheng.Text = "重复";
                     UI.Click(os, "butOK");
-                    os.txtKeMuBianMa.Text = "571001";
+                    os.txtKeMuBianMa.Text = "100907";
                     os.txtKeMuMingCheng.Text = "测试科目";
                     os.cmbFuZhu.SelectedItem = "部门核算";
                     UI.Click(os, "butOK");
                 }, UI.Answer(DialogResult.OK), up =>
                 {
                     var os = (OperatingSubject)up;
-                    Assert.Equal("571001", os.txtKeMuBianMa.Text);
+                    Assert.Equal("100907", os.txtKeMuBianMa.Text);
                     os.txtKeMuMingCheng.Text = "改名科目";
                     UI.Click(os, "butOK");
                 });
-                var km = StateGeneralLedger.Listaclf.Single(k => k.KeMuBianMa == "571001");
+                var km = StateGeneralLedger.Listaclf.Single(k => k.KeMuBianMa == "100907");
                 Assert.Equal("改名科目|部门核算|2", km.Kmmc + "|" + km.FuZhuHeSuan + "|" + km.JiCi);
+                // 科目参照 shows the chart as it is now.
+                var kc = new KeMuCanKao();
+                UI.Modal(() => kc.ShowDialog(), k => PickAccount(k, "100907"));
+                Assert.Equal("100907 改名科目", kc.treeView1.SelectedNode.Text);
                 StateGeneralLedger.Listaclf.Remove(km);
             });
         }
@@ -196,7 +212,9 @@ namespace Tests
                     g.FirstDisplayedScrollingRowIndex = row;
                     UI.Wait(50);
                     g.CurrentCell = g["cqye", row];
-                    g.CurrentCell.Value = amount;
+                    Assert.True(g.BeginEdit(true));
+                    g.EditingControl.Text = amount;
+                    g.EndEdit();
                     UI.Call(ob, "dgvLuRu_CellLeave", g, new DataGridViewCellEventArgs(g.Columns["cqye"].Index, row));
                 };
                 type("100901", "12.75");
@@ -285,6 +303,9 @@ namespace Tests
                 Assert.Equal(9, StateGeneralLedger.listPingZheng.Count);
                 Assert.DoesNotContain(StateGeneralLedger.listPingZheng, p => p.Type == "0001");
                 Assert.Contains(StateGeneralLedger.listPingZheng, p => p.Time == "2009-5-22");
+                // 0001 is gone and 0010 is the highest: the next number is 0011, not a used one.
+                UI.Click(cp, "ButZengJia");
+                Assert.Equal("0011", t("txtzis").Text);
             });
         }
 

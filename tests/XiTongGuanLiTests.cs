@@ -66,7 +66,21 @@ namespace Tests
                     y.numYue.Value = 3;
                     UI.Click(y, "butOK");
                 }, UI.Answer(DialogResult.OK),
-                   fl => UI.Click(fl, "butOK"),
+                   fl =>
+                   {
+                       // 第5级 of 科目编码级次 (4-2-2-4 of 15): 4 would pass the total length, 3 is taken.
+                       var g = UI.F<DataGridView>(fl, "Dgvfenleibianma");
+                       g.CurrentCell = g[9, 0];
+                       Assert.True(g.BeginEdit(true));
+                       var key = new KeyPressEventArgs('4');
+                       UI.Call(g.EditingControl, "OnKeyPress", key);
+                       Assert.True(key.Handled);
+                       UI.Call(g.EditingControl, "OnKeyPress", key = new KeyPressEventArgs('3'));
+                       Assert.False(key.Handled);
+                       g.EditingControl.Text = "3";
+                       g.EndEdit();
+                       UI.Click(fl, "butOK");
+                   },
                    xs => UI.Click(xs, "butOK"),
                    UI.Answer(DialogResult.OK),
                    UI.Answer(DialogResult.Yes),
@@ -74,6 +88,7 @@ namespace Tests
                 Assert.Contains("创建套帐成功", seen[5]);
                 Assert.Contains("系统启用", seen[7]);
                 Assert.Contains("[301]测试账套", StateOperatorManagement.taozhanglist);
+                Assert.Contains("42243", Entity.AnswerQuestions.TaoZhangOneStatic.liststrOne);
                 Assert.True(UI.F<ToolStripMenuItem>(main, "启用ToolStripMenuItem").Enabled);
             });
         }

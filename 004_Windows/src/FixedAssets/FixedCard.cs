@@ -130,6 +130,8 @@ namespace Windows.FixedAssets
         private string LoadLable(TextBox tb, Label l, string str)
         {
             l.Text = str;
+            // An empty field still covers its box, so it can be clicked to type.
+            l.MinimumSize = str.Trim() == "" ? new Size(tb.Width, 0) : Size.Empty;
             while (l.Width < tb.Width && str.Trim() != "")
             {
                 str = " " + str;
@@ -149,6 +151,7 @@ namespace Windows.FixedAssets
             // The padding goes into tb.Text itself, so the box and the label hold the same spaced
             // text. LableClick and ButtonDown trim it before editing, and SaveFixeCard trims what
             // it stores.
+            l.MinimumSize = tb.Text.Trim() == "" ? new Size(tb.Width, 0) : Size.Empty;
             while (l.Width < tb.Width && tb.Text.Trim() != "")
             {
                 tb.Text = " " + tb.Text;

@@ -275,6 +275,8 @@ namespace Windows.FixedAssets
             // least as wide as its text box. The loop ends because each added space widens an
             // AutoSize label; a text of spaces only is left as it is, since Mono gives it no width.
             l.Text = str;
+            // An empty field still covers its box, so it can be clicked to type.
+            l.MinimumSize = str.Trim() == "" ? new Size(tb.Width, 0) : Size.Empty;
             while (l.Width < tb.Width && str.Trim() != "")
             {
                 str = " " + str;
@@ -297,6 +299,7 @@ namespace Windows.FixedAssets
             // The padding goes into tb.Text as well, so the box and the label hold the same padded
             // string. LableClick and ButtonDown trim it off again. The loop ends only because the
             // AutoSize label grows with every added space (not a text of spaces only).
+            l.MinimumSize = tb.Text.Trim() == "" ? new Size(tb.Width, 0) : Size.Empty;
             while (l.Width < tb.Width && tb.Text.Trim() != "")
             {
                 tb.Text = " " + tb.Text;

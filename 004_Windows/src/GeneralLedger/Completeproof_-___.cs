@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Drawing;
 using System.Web;
 using System.Windows.Forms;
@@ -1813,8 +1814,9 @@ namespace Windows.GeneralLedger
                 }
             }
 
-            // The new number is Count + 1 in four digits: Count 2 gives "0003", Count 9 gives "0010".
-            txtzis.Text = (StateGeneralLedger.listPingZheng.Count + 1).ToString("0000");
+            // The new number follows the highest number in use, in four digits: after 0009 comes
+            // "0010", and a number freed by a delete is not given again while a later one exists.
+            txtzis.Text = (StateGeneralLedger.listPingZheng.Select(p => Convert.ToInt32(p.Type)).DefaultIfEmpty(0).Max() + 1).ToString("0000");
             txtzy1.Text = "";
             txtzy2.Text = ""; txtzy2.Enabled = false;
             txtzy3.Text = ""; txtzy3.Enabled = false;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using Entity.AnswerQuestions;
@@ -113,8 +114,9 @@ namespace Windows.GeneralLedger
                     fid = 0;
                 }
 
-                // The new Id is the list count plus one, so with three entries it is 4.
-                BianMaMuLu bm = new BianMaMuLu(TaoZhangOneStatic.bmList.Count + 1, fid, txtBuMengBianHao.Text, txtBuMenMingCheng.Text, "");
+                // The new Id is one past the highest Id in use, so an Id freed by a delete is not
+                // given again while another department holds it.
+                BianMaMuLu bm = new BianMaMuLu(TaoZhangOneStatic.bmList.Select(b => b.Id).DefaultIfEmpty(0).Max() + 1, fid, txtBuMengBianHao.Text, txtBuMenMingCheng.Text, "");
                 TaoZhangOneStatic.bmList.Add(bm);
             }
             else if (type == 2)

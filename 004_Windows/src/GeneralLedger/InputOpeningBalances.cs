@@ -38,15 +38,13 @@ namespace Windows.GeneralLedger
            
         }
         /// <summary>
-        /// 模拟数据：由会计科目生成期初余额行（一次）。资产、成本类为借方，其余为贷方；
+        /// 模拟数据：由会计科目生成期初余额行（每次打开时，已录入的余额保留）。资产、成本类为借方，其余为贷方；
         /// 辅助核算的科目 IsXZ 为真，ZiKeMuLeiXin 1 客户往来，2 个人往来，3 部门核算，4 供应商往来。
         /// </summary>
         private static void MoNiShuJu()
         {
-            if (StateGeneralLedger.listqichuyue.Count > 0)
-            {
-                return;
-            }
+            System.Collections.Generic.List<QiChuYuE> yiLuRu = new System.Collections.Generic.List<QiChuYuE>(StateGeneralLedger.listqichuyue);
+            StateGeneralLedger.listqichuyue.Clear();
             AccountingCourses.gdvaddrows();
             System.Collections.Generic.List<string> leiXing = new System.Collections.Generic.List<string> { "客户往来", "个人往来", "部门核算", "供应商往来" };
             foreach (AcconumtingCoursesListEntlty km in StateGeneralLedger.Listaclf)
@@ -57,10 +55,11 @@ namespace Windows.GeneralLedger
                 qc.KeMuMingCheng = km.Kmmc;
                 qc.FangXiang = km.KeMuBianMa.StartsWith("1") || km.KeMuBianMa.StartsWith("4") ? "借" : "贷";
                 qc.BiBieJiSuan = km.WaiBiZhongLei;
-                qc.QiChuYuE1 = "";
-                qc.LeiJiJieFang = "";
-                qc.LeiJiDaiFang = "";
-                qc.NianChuYuE = "";
+                QiChuYuE yuan = yiLuRu.Find(q => q.KeMuBianHao == qc.KeMuBianHao);
+                qc.QiChuYuE1 = yuan == null ? "" : yuan.QiChuYuE1;
+                qc.LeiJiJieFang = yuan == null ? "" : yuan.LeiJiJieFang;
+                qc.LeiJiDaiFang = yuan == null ? "" : yuan.LeiJiDaiFang;
+                qc.NianChuYuE = yuan == null ? "" : yuan.NianChuYuE;
                 qc.ZiKeMuLeiXin = leiXing.IndexOf(km.FuZhuHeSuan) + 1;
                 qc.IsXZ = qc.ZiKeMuLeiXin > 0;
                 qc.IsZiKeMu = km.KeMuBianMa.Length > 4;
@@ -235,6 +234,9 @@ namespace Windows.GeneralLedger
             dgvLuRu.Columns.Add(col4);
             dgvLuRu.Columns.Add(col5);
             dgvLuRu.Columns.Add(col6);
+            // Mono keeps every cell of a read-only column read-only, so the cells of cqye carry
+            // the flag themselves (dgvLuRu_CellPainting).
+            col6.ReadOnly = false;
             dgvLuRu.RowHeadersVisible = false;
             dgvLuRu.AllowUserToAddRows = false;
             dgvLuRu.AllowUserToResizeColumns = false;
@@ -457,8 +459,8 @@ namespace Windows.GeneralLedger
             DataGridViewCellStyle style0 = new DataGridViewCellStyle();
             style0.SelectionBackColor = Color.LightGray;
             style0.BackColor = Color.LightGray;
-            // Rows flagged ISYS are greyed across columns 1 to 12, and their column 8 cell is
-            // locked. Other rows keep cqye editable.
+            // Rows flagged ISYS are greyed across columns 1 to 12, and their column 8 and cqye cells
+            // are locked. Other rows keep cqye editable.
             if (bll)
             {
                 r.Cells[1].Style = style0;
@@ -474,6 +476,7 @@ namespace Windows.GeneralLedger
                 r.Cells[11].Style = style0;
                 r.Cells[12].Style = style0;
                 r.Cells[8].ReadOnly = true;
+                r.Cells["cqye"].ReadOnly = true;
             }
             else
             {
@@ -525,6 +528,10 @@ namespace Windows.GeneralLedger
                         // makes the grid show the rolled-up parent balances.
                         if (e.RowIndex != rcount || e.ColumnIndex != ccount)
                         {
+                            // Mono keeps the hovered cell of a mouse move across this handler: rows
+                            // replaced here would leave it a removed cell, so the rebinding waits.
+                            BeginInvoke((MethodInvoker)delegate
+                            {
                             values = "";
                             dgvLuRu.DataSource = null;
                             dgvDingYi();
@@ -546,6 +553,7 @@ namespace Windows.GeneralLedger
                             
                             
                             keyrow = -1;
+                            });
                         }
                     }
                 }

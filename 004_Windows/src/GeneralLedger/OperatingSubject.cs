@@ -152,7 +152,9 @@ namespace Windows.GeneralLedger
                     }
                     maxId = Math.Max(maxId, item.Id);
                 }
-                StateGeneralLedger.Listaclf.Add(new AcconumtingCoursesListEntlty(maxId + 1, (bianMa.Length - 2) / 2, bianMa, txtKeMuMingCheng.Text.Trim(), txtWaiBi.Text.Trim(), cmbFuZhu.Text));
+                // The new account stands in its place by code: before the first code that sorts after it.
+                int weiZhi = StateGeneralLedger.Listaclf.FindIndex(k => string.CompareOrdinal(k.KeMuBianMa, bianMa) > 0);
+                StateGeneralLedger.Listaclf.Insert(weiZhi < 0 ? StateGeneralLedger.Listaclf.Count : weiZhi, new AcconumtingCoursesListEntlty(maxId + 1, (bianMa.Length - 2) / 2, bianMa, txtKeMuMingCheng.Text.Trim(), txtWaiBi.Text.Trim(), cmbFuZhu.Text));
             }
             else
             {

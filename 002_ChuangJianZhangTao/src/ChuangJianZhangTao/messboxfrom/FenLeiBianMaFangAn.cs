@@ -265,6 +265,16 @@ namespace ChuangJianZhangTao.messboxfrom
             // editable. Rows 4 and 8 get no entries and stay fully read-only. Row indices follow
             // the Rows.Add order above, and butOK reads row 0, so reordering rows means updating
             // these.
+            // Mono keeps every cell of a read-only column read-only, so the flag moves from the
+            // columns onto their cells before single cells are opened.
+            foreach (DataGridViewColumn column in Dgvfenleibianma.Columns)
+            {
+                foreach (DataGridViewRow row in Dgvfenleibianma.Rows)
+                {
+                    row.Cells[column.Index].ReadOnly = column.ReadOnly;
+                }
+                column.ReadOnly = false;
+            }
             Dgvfenleibianma[8, 0].ReadOnly = false;
             Dgvfenleibianma[9, 0].ReadOnly = false;
             Dgvfenleibianma[10, 0].ReadOnly = false;
