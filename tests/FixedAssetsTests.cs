@@ -65,17 +65,23 @@ namespace Tests
         {
             UI.Run(() =>
             {
-                if (!TaoZhangOneStatic.bmList.Any(b => b.BuMenBianMa == "6"))
-                    TaoZhangOneStatic.bmList.Add(new BianMaMuLu(TaoZhangOneStatic.bmList.Count + 1, 0, "6", "生产部", ""));
+                foreach (string code in new[] { "5", "6" })
+                {
+                    if (!TaoZhangOneStatic.bmList.Any(b => b.BuMenBianMa == code))
+                        TaoZhangOneStatic.bmList.Add(new BianMaMuLu(TaoZhangOneStatic.bmList.Count + 1, 0, code, "生产部" + code, ""));
+                }
                 var main = MainWindowTests.Start();
                 UI.Modal(() => UI.Click(main, "butZHeKou"), f =>
                 {
                     var bm = (BuMenBianMaBiao)f;
                     var row = bm.dgvShow.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[0].Value == "6");
                     row.Cells[2].Value = "4105 制造费用";
+                    // Sorted by 部门编码 downwards, each row still belongs to its department.
+                    bm.dgvShow.Sort(bm.dgvShow.Columns[0], System.ComponentModel.ListSortDirection.Descending);
                     UI.Click(bm, "butOK");
                 });
                 Assert.Equal("4105 制造费用", TaoZhangOneStatic.bmList.First(b => b.BuMenBianMa == "6").ZheJiuKeMu);
+                Assert.Single(TaoZhangOneStatic.bmList, b => b.ZheJiuKeMu == "4105 制造费用");
             });
         }
 

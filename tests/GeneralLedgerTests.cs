@@ -194,6 +194,13 @@ namespace Tests
                     UI.Click(sm, "butOK");
                 }, UI.Answer(DialogResult.OK));
                 Assert.Contains("重复：1", seen[1]);
+                // What 确定 saved (added, changed, deleted) is what the table shows when it opens again.
+                UI.Modal(() => UI.Click(main, "butJieSuan"), f =>
+                {
+                    var rows = ((SettlementMethod)f).dgvShow.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow);
+                    Assert.Equal("2|201|202|3|4 网上银行", string.Join("|", rows.Select(r => r.Cells[0].Value)) + " " + rows.Last().Cells[1].Value);
+                    f.Close();
+                });
             });
         }
 

@@ -125,9 +125,17 @@ namespace Tests
                     Assert.Equal("3250.50", wm.dgvShow.Rows[0].Cells[5].Value);
                     wm.dgvShow.Rows[0].Cells[4].Value = "abc";
                     UI.Call(wm, "dgvShow_CellEndEdit", wm.dgvShow, new DataGridViewCellEventArgs(4, 0));
+                    Assert.Equal("3000.00", wm.dgvShow.Rows[0].Cells[5].Value);
                     wm.Close();
                 }, UI.Answer(DialogResult.OK));
                 Assert.Contains("请输入数字", seen[1]);
+                // The amounts stay with the person.
+                UI.Modal(() => UI.Click(main, "picGZBD"), f =>
+                {
+                    var cells = ((WageMovements)f).dgvShow.Rows[0].Cells;
+                    Assert.Equal("3000|0.00|3000.00", cells[3].Value + "|" + cells[4].Value + "|" + cells[5].Value);
+                    f.Close();
+                });
             });
         }
 

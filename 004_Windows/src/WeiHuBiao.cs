@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using Entity;
 
@@ -56,10 +57,38 @@ namespace Windows
         }
 
         /// <summary>
-        /// 确定时调用：把表格内容写回（默认无）
+        /// 各表确定时保存的行（按窗体类型）；再次打开时代替内置的初始行
+        /// </summary>
+        private static readonly Dictionary<Type, List<object[]>> baoCunHang = new Dictionary<Type, List<object[]>>();
+
+        protected override void OnLoad(EventArgs e)
+        {
+            List<object[]> hang;
+            if (baoCunHang.TryGetValue(GetType(), out hang))
+            {
+                dgvShow.Rows.Clear();
+                foreach (object[] h in hang)
+                {
+                    dgvShow.Rows.Add(h);
+                }
+            }
+            base.OnLoad(e);
+        }
+
+        /// <summary>
+        /// 确定时调用：保存表格内容
         /// </summary>
         protected virtual void BaoCun()
         {
+            List<object[]> hang = new List<object[]>();
+            foreach (DataGridViewRow row in dgvShow.Rows)
+            {
+                if (!row.IsNewRow)
+                {
+                    hang.Add(row.Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray());
+                }
+            }
+            baoCunHang[GetType()] = hang;
         }
 
         private void butShanChu_Click(object sender, EventArgs e)

@@ -48,6 +48,9 @@ namespace Entity.WageEntity
         public string JinRuShiJian { get; set; }
         public string LiKaiShiJian { get; set; }
         public string BieZhu { get; set; }
+        // 工资变动录入的金额：字段而非属性，人员档案的表格不会多出列
+        public string JiBenGongZi = "0.00";
+        public string JiangJin = "0.00";
     }
 
     /// <summary>

@@ -23,9 +23,10 @@ namespace Windows.FixedAssets
 
         protected override void BaoCun()
         {
-            for (int i = 0; i < dgvShow.Rows.Count; i++)
+            // 按部门编码找到部门，表格排序后也写回原部门
+            foreach (System.Windows.Forms.DataGridViewRow row in dgvShow.Rows)
             {
-                TaoZhangOneStatic.bmList[i].ZheJiuKeMu = System.Convert.ToString(dgvShow.Rows[i].Cells[2].Value).Trim();
+                TaoZhangOneStatic.bmList.Find(b => b.BuMenBianMa == System.Convert.ToString(row.Cells[0].Value)).ZheJiuKeMu = System.Convert.ToString(row.Cells[2].Value).Trim();
             }
         }
     }

@@ -5,7 +5,7 @@ using Entity.WageEntity;
 namespace Windows.Wage
 {
     /// <summary>
-    /// 工资变动：为人员档案中的每人录入基本工资、奖金，应发合计随之计算
+    /// 工资变动：为人员档案中的每人录入基本工资、奖金（随人员保存），应发合计随之计算
     /// </summary>
     public class WageMovements : Form
     {
@@ -43,7 +43,7 @@ namespace Windows.Wage
             this.ResumeLayout(false);
             foreach (PersonnelFilesEntity pf in StaticWageProjectSettings.listpf)
             {
-                this.dgvShow.Rows.Add(pf.RenYuanBianHao, pf.RenYuanXingMing, pf.BuMenMingCheng, "0.00", "0.00", "0.00");
+                this.dgvShow.Rows[this.dgvShow.Rows.Add(pf.RenYuanBianHao, pf.RenYuanXingMing, pf.BuMenMingCheng, pf.JiBenGongZi, pf.JiangJin, (decimal.Parse(pf.JiBenGongZi) + decimal.Parse(pf.JiangJin)).ToString("0.00"))].Tag = pf;
             }
         }
 
@@ -55,9 +55,12 @@ namespace Windows.Wage
             {
                 MessageBox.Show("请输入数字！");
                 row.Cells[e.ColumnIndex].Value = "0.00";
+                dgvShow_CellEndEdit(sender, e);
                 return;
             }
             row.Cells[5].Value = (jiBen + jiangJin).ToString("0.00");
+            ((PersonnelFilesEntity)row.Tag).JiBenGongZi = Convert.ToString(row.Cells[3].Value);
+            ((PersonnelFilesEntity)row.Tag).JiangJin = Convert.ToString(row.Cells[4].Value);
         }
 
         private void butTuiChu_Click(object sender, EventArgs e)
