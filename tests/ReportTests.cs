@@ -30,13 +30,14 @@ namespace Tests
                     var td = (TableDY)f;
                     UI.Modal(() => UI.Click(td, "butBiaoChiCun"), hl =>
                     {
+                        // numH stands beside 列数, numL beside 行数: the sheet opens with 7 columns, 50 rows.
                         var h = (HLshu)hl;
-                        h.numH.Value = 12;
-                        h.numL.Value = 30;
+                        Assert.Equal("7|50", h.numH.Value + "|" + h.numL.Value);
+                        h.numH.Value = 4;
+                        h.numL.Value = 9;
                         UI.Click(h, "butOK");
                     });
-                    Assert.Equal(12, td.dgvBiao.Rows.Count);
-                    Assert.Equal("AD", td.dgvBiao.Columns[29].HeaderText);
+                    Assert.Equal("9|4|D", td.dgvBiao.Rows.Count + "|" + td.dgvBiao.Columns.Count + "|" + td.dgvBiao.Columns[3].HeaderText);
                     td.dgvBiao.CurrentCell = td.dgvBiao[2, 3];
                     Wizard(td, cw => UI.Modal(() => UI.Click(cw, "butCanZhao"), zw =>
                     {

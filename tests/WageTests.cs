@@ -189,7 +189,26 @@ namespace Tests
                     var b = (TheProportionOfSetSharingAccrual)bl;
                     b.txtLeiXingMing.Text = "职工教育经费";
                     UI.Click(b, "butXiaYiBu");
-                }, gc => UI.Click(gc, "butOk"), mx =>
+                }, gc =>
+                {
+                    // 分摊构成设置: department, debit and credit through their lookups, then 确定.
+                    var g = UI.F<DataGridView>(gc, "dgvShow");
+                    Action<int, Action<Form>> look = (col, pick) => UI.Modal(() =>
+                    {
+                        UI.Call(gc, "dgvShow_CellClick", g, new DataGridViewCellEventArgs(col, 0));
+                        ((Button)g.Controls.Cast<Control>().Single(c => c is Button)).PerformClick();
+                    }, pick);
+                    look(0, bm =>
+                    {
+                        var tv = ((BuMenMingChengCanZHao)bm).tvShow;
+                        tv.SelectedNode = tv.Nodes[0].Nodes[0];
+                        tv.SelectedNode = tv.Nodes[0].Nodes[4];
+                        UI.Click(bm, "butOk");
+                    });
+                    look(3, k => GeneralLedgerTests.PickAccount(k, "4101"));
+                    look(4, k => GeneralLedgerTests.PickAccount(k, "2151"));
+                    UI.Click(gc, "butOk");
+                }, mx =>
                 {
                     shown = UI.F<ComboBox>(mx, "cbmShow");
                     Assert.Equal("应付福利费|职工教育经费", string.Join("|", shown.Items.Cast<object>()));
@@ -197,6 +216,7 @@ namespace Tests
                     mx.Close();
                 });
                 Assert.Equal("职工教育经费", TaoZhangOneStatic.ftjitimingcheng);
+                Assert.Equal("管理部,生产部,|生产成本|应付工资", TaoZhangOneStatic.ftbumen + "|" + TaoZhangOneStatic.ftjie + "|" + TaoZhangOneStatic.ftdai);
             });
         }
     }

@@ -78,11 +78,12 @@ namespace Windows
         private void butBiaoChiCun_Click(object sender, EventArgs e)
         {
             HLshu hl = new HLshu();
-            hl.numH.Value = dgvBiao.Rows.Count;
-            hl.numL.Value = dgvBiao.Columns.Count;
+            // numH stands beside 列数 and numL beside 行数.
+            hl.numH.Value = dgvBiao.Columns.Count;
+            hl.numL.Value = dgvBiao.Rows.Count;
             if (hl.ShowDialog() == DialogResult.OK)
             {
-                BiaoChiCun(Convert.ToInt32(hl.numH.Value), Convert.ToInt32(hl.numL.Value));
+                BiaoChiCun(Convert.ToInt32(hl.numL.Value), Convert.ToInt32(hl.numH.Value));
             }
         }
 

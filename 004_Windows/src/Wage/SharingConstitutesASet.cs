@@ -57,7 +57,8 @@ namespace Windows.Wage
              rec = Screen.GetWorkingArea(this);
             this.Top = (rec.Height - this.Height) / 2;
             this.Left = (rec.Width - this.Width) / 2;
-            // Assumes row 0 exists when the form loads.
+            // Row 0 is a real row, not only the grid's new-row line, so the lookups' values stick.
+            dgvShow.Rows.Add();
             dgvShow.Rows[0].Height = 18;
         }
         /// <summary>
