@@ -127,8 +127,9 @@ namespace Tests
                 w.lbWBCK.SelectedIndex = 1;
                 UI.Click(w, "butOK");
             });
+            // 原值 is still being edited when 保存 is pressed.
+            UI.Call(card, "lbYZ_Click", null, EventArgs.Empty);
             UI.F<TextBox>(card, "txtYZ").Text = "12000";
-            UI.Call(card, "txtYZ_Leave", null, EventArgs.Empty);
             UI.Modal(() => UI.Click(card, "butSave"), UI.Answer(DialogResult.OK));
             UI.Modal(() => card.Close(), UI.Answer(DialogResult.No));
         }
@@ -156,27 +157,29 @@ namespace Tests
                 StaticFixedAssetsEntity.listfce.Clear();
                 var main = MainWindowTests.Start();
                 EnterCard(main);
+                EnterCard(main);
+                // The second card gets the next number, and 变动单 shows that card.
                 UI.Modal(() => UI.Click(main, "原值增加ToolStripMenuItem"), bd =>
                 {
                     Assert.True(UI.F<Panel>(bd, "pYZZJ").Visible);
                     Assert.False(UI.F<Panel>(bd, "pZJFFTZ").Visible);
                     UI.Call(bd, "butZKPBH_MouseDown", null, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0));
                     UI.Call(bd, "txtZKPBH_Leave", null, EventArgs.Empty);
-                    Assert.Equal("通用设备", UI.F<Label>(bd, "lbZGDZCMC").Text.Trim());
+                    Assert.Equal("通用设备|0200002", UI.F<Label>(bd, "lbZGDZCMC").Text.Trim() + "|" + UI.F<Label>(bd, "lbZGDZCBH").Text.Trim());
                     Assert.Equal("12000.00", UI.F<Label>(bd, "lbZBDQYZ").Text.Trim());
                     bd.Close();
                 }, kp =>
                 {
                     var k = (Windows.FixedAssets.FuZhu.KaPianCanZhao)kp;
-                    k.dgvKPCZ.CurrentCell = k.dgvKPCZ.Rows[0].Cells[0];
+                    k.dgvKPCZ.CurrentCell = k.dgvKPCZ.Rows[1].Cells[0];
                     UI.Click(k, "button2");
                 });
                 UI.Modal(() => UI.Click(main, "部门转移ToolStripMenuItem"), bd =>
                 {
                     Assert.True(UI.F<Panel>(bd, "pBMYD").Visible);
-                    UI.F<TextBox>(bd, "txtBKPBH").Text = "00001";
+                    UI.F<TextBox>(bd, "txtBKPBH").Text = "00002";
                     UI.Call(bd, "txtBKPBH_Leave", null, EventArgs.Empty);
-                    Assert.Equal("采购部", UI.F<Label>(bd, "lbBBDQBM").Text.Trim());
+                    Assert.Equal("采购部|0200002", UI.F<Label>(bd, "lbBBDQBM").Text.Trim() + "|" + UI.F<Label>(bd, "lbBGDZCBH").Text.Trim());
                     bd.Close();
                 });
             });

@@ -2,6 +2,7 @@
 
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using System.Globalization;
 using Entity;
@@ -62,9 +63,11 @@ namespace Windows.FixedAssets
             // Centres the panel horizontally only; its Top is kept.
             panel1.Location = new Point((tabControl1.Width - panel1.Width)/2, panel1.Top);
 
-            LoadLable(txtCNo, lbCNo, "00001");
-            // The number is the category code followed by "00001".
-            LoadLable(txtNo, lbNo,TypeStr.Substring(0,TypeStr.IndexOf(' '))+"00001");
+            // A new card takes the number after the highest card number in use, in five digits, and
+            // its 固定资产编号 is the category code followed by that number.
+            string kaPianHao = (StaticFixedAssetsEntity.listfce.Select(k => Convert.ToInt32(k.KaPianBianHao)).DefaultIfEmpty(0).Max() + 1).ToString("00000");
+            LoadLable(txtCNo, lbCNo, kaPianHao);
+            LoadLable(txtNo, lbNo,TypeStr.Substring(0,TypeStr.IndexOf(' '))+kaPianHao);
             LoadLable(txtLBBH, lbLBBH, TypeStr.Substring(0, TypeStr.IndexOf(' ')));
             LoadLable(txtGGLX, lbGGLX, " ");
             LoadLable(txtZJFS, lbZJFS, " ");
@@ -1066,6 +1069,9 @@ namespace Windows.FixedAssets
         /// </summary>
         private void SaveFixeCard()
         {
+            // 保存 on the menu strip leaves the focus in the box being edited: taking it away runs
+            // that box's Leave, which puts its value into the label read below.
+            tabControl1.Focus();
             //将界面中信息存到一个固定资产实体中
             FixedCardEntity fce = new FixedCardEntity(
                 1,
