@@ -14,12 +14,17 @@ namespace Thumb.Example
     /// </summary>
     static class Program
     {
-        static void Execute(string sql)
+        static void Execute(string sql, params object[] values)
         {
             using (OleDbConnection conn = ADOLink.GetLink())
             {
                 conn.Open();
-                new OleDbCommand(sql, conn).ExecuteNonQuery();
+                OleDbCommand command = new OleDbCommand(sql, conn);
+                foreach (object value in values)
+                {
+                    command.Parameters.AddWithValue("?", value);
+                }
+                command.ExecuteNonQuery();
             }
         }
 
@@ -31,15 +36,16 @@ namespace Thumb.Example
             }
             File.Delete(ADOLink.DataSource);
             Execute(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schema.sql")));
-            Execute("INSERT INTO ks_paper(ID,auto,pub_id,p_name,p_worth,p_when,type,info,taxis) VALUES(1,0,1,'会计基础','100','60',1,'',2)");
-            Execute("INSERT INTO ks_paper(ID,auto,pub_id,p_name,p_worth,p_when,type,info,taxis) VALUES(2,0,1,'财经法规','100','60',1,'',1)");
+            string paper = "INSERT INTO ks_paper(ID,auto,pub_id,p_name,p_worth,p_when,type,info,taxis) VALUES(?,?,?,?,?,?,?,?,?)";
+            Execute(paper, 1, 0, 1, "会计基础", "100", "60", 1, "", 2);
+            Execute(paper, 2, 0, 1, "财经法规", "100", "60", 1, "", 1);
 
             paperHistoryAdo ado = new paperHistoryAdo();
             Console.WriteLine("InsertpaperHistory: " + ado.InsertpaperHistory(new paperHistoryEntity(1, new DateTime(2009, 5, 22), 80)));
             Console.WriteLine("InsertpaperHistory: " + ado.InsertpaperHistory(new paperHistoryEntity(2, new DateTime(2009, 5, 23), 70)));
             int id = ado.SelectpaperHistoryCountId();
             Console.WriteLine("SelectpaperHistoryCountId: " + id);
-            Execute("INSERT INTO TestHistory(phId,test_id,DaAn,BenTiDeFen) VALUES(" + id + ",1,'A','5')");
+            Execute("INSERT INTO TestHistory(phId,test_id,DaAn,BenTiDeFen) VALUES(?,?,?,?)", id, 1, "A", "5");
             foreach (paperHistoryNameEntity p in ado.GetpaperHistory())
             {
                 Console.WriteLine("GetpaperHistory: " + p.Id + " " + p.Name);

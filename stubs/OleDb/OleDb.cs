@@ -30,11 +30,6 @@ namespace System.Data.OleDb
             sqlite.Open();
         }
 
-        public void Close()
-        {
-            sqlite.Close();
-        }
-
         public void Dispose()
         {
             sqlite.Dispose();
@@ -95,7 +90,7 @@ namespace System.Data.OleDb
         }
     }
 
-    public class OleDbDataReader : IDisposable
+    public class OleDbDataReader
     {
         private readonly SqliteDataReader reader;
         private readonly List<string> selectList = new List<string>();
@@ -139,11 +134,6 @@ namespace System.Data.OleDb
                 }
                 return reader.GetValue(index);
             }
-        }
-
-        public void Dispose()
-        {
-            reader.Dispose();
         }
     }
 }

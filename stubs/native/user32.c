@@ -12,6 +12,5 @@ int ReleaseDC(void *hWnd, void *hDC) { return 0; }
 
 void *ImmGetContext(void *hwnd) { return NULL; }
 int ImmGetOpenStatus(void *himc) { return 0; }
-int ImmSetOpenStatus(void *himc, int open) { return 0; }
 int ImmGetConversionStatus(void *himc, int *conversion, int *sentence) { return 0; }
 int ImmSimulateHotKey(void *hwnd, int hotkey) { return 0; }
