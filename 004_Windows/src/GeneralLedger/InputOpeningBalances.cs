@@ -73,6 +73,9 @@ namespace Windows.GeneralLedger
         /// </summary>
         private void dgvDingYi()
         {
+            // Unbinding removes only generated columns: the ones defined here go first, or every
+            // rebinding would add another set.
+            dgvLuRu.Columns.Clear();
             DataGridViewCellStyle style = new DataGridViewCellStyle 
             {
                 SelectionBackColor = Color.White,
@@ -517,7 +520,9 @@ namespace Windows.GeneralLedger
         int keyrow = -1;
         private void dgvLuRu_CellMouseLeave(object sender, DataGridViewCellEventArgs e)
         {
-            if (keyrow!=-1)
+            // Mono reports the pointer leaving the cell when the editing control opens under it:
+            // no rebinding while a value is still being typed.
+            if (keyrow!=-1 && !dgvLuRu.IsCurrentCellInEditMode)
             {
                 if (e.RowIndex!=-1)
                 {
