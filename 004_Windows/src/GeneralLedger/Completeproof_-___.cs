@@ -50,6 +50,8 @@ namespace Windows.GeneralLedger
             // format. Time is compared as exact text in BaoCunShuJu and in delete, so both must
             // keep this format.
             textBox3.Text = System.DateTime.Now.Year + "-" + System.DateTime.Now.Month + "-" + System.DateTime.Now.Day;
+            // A typed account code is looked up in the account tree, so it is there before 科目参照 opens.
+            PingZhengYinYong.KeMuCanKao.ShiLi();
 
             Rectangle area = new Rectangle();
             area = Screen.GetWorkingArea(this);

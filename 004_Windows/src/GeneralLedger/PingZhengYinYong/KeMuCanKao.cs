@@ -104,7 +104,7 @@ namespace Windows.GeneralLedger.PingZhengYinYong
         /// 示例：由会计科目生成科目树（每次打开时，科目表的增改随之显示）。类别为根；科目的 Id 为科目编码，上级为去掉末两位的编码；
         /// ZheJiuKeMu 为凭证辅助项类型：1 供应商往来，2 银行存款，3 客户往来，4 个人往来或部门核算。
         /// </summary>
-        private static void ShiLi()
+        internal static void ShiLi()
         {
             NodesAddLIst.NodesLIst.bmmlList.Clear();
             GeneralLedger.AccountingCourses.gdvaddrows();
