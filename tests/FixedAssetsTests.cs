@@ -171,6 +171,10 @@ namespace Tests
                 }, kp =>
                 {
                     var k = (Windows.FixedAssets.FuZhu.KaPianCanZhao)kp;
+                    // 确定 on the blank new-row line chooses nothing and the lookup stays open.
+                    k.dgvKPCZ.CurrentCell = k.dgvKPCZ.Rows[k.dgvKPCZ.NewRowIndex].Cells[0];
+                    UI.Click(k, "button2");
+                    Assert.True(k.Visible);
                     k.dgvKPCZ.CurrentCell = k.dgvKPCZ.Rows[1].Cells[0];
                     UI.Click(k, "button2");
                 });

@@ -105,6 +105,8 @@ namespace Tests
                     ((Button)g.Controls.Cast<Control>().Single(c => c is Button)).PerformClick();
                     UI.Click(sf, "butAdd");
                     Assert.Equal("", g["zybh", g.Rows.Count - 1].Value);
+                    // The last row, the new blank one, is current and is deleted first.
+                    UI.Click(sf, "删除ToolStripMenuItem");
                     g.CurrentCell = g["zybh", last];
                     g.Rows[last].Selected = true;
                     UI.Click(sf, "删除ToolStripMenuItem");
@@ -114,7 +116,7 @@ namespace Tests
                     var b = (BuMenCanZhao)bm;
                     b.dgvShow.CurrentCell = b.dgvShow.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[1].Value == "销售部").Cells[0];
                     UI.Click(b, "butOK");
-                }, check =>
+                }, UI.Answer(DialogResult.Yes), check =>
                 {
                     StaffFiless s = StateGeneralLedger.listStaffFiles.Single(x => x.StaffNo == "701");
                     Assert.Equal("王芳|销售部|业务员", s.StaffName + "|" + s.StaffDepartment + "|" + s.StaffAttribute);

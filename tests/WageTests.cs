@@ -216,6 +216,12 @@ namespace Tests
                     mx.Close();
                 });
                 Assert.Equal("职工教育经费", TaoZhangOneStatic.ftjitimingcheng);
+                // Opened again, 工资分摊 still lists the added type.
+                UI.Modal(() => UI.Click(main, "工资分摊ToolStripMenuItem"), f =>
+                {
+                    Assert.Equal("职工教育经费", ((WageSharinSsettings)f).clbLx.Items[4]);
+                    f.Close();
+                });
                 Assert.Equal("管理部,生产部,|生产成本|应付工资", TaoZhangOneStatic.ftbumen + "|" + TaoZhangOneStatic.ftjie + "|" + TaoZhangOneStatic.ftdai);
             });
         }

@@ -72,6 +72,7 @@ namespace Tests
                        var g = UI.F<DataGridView>(fl, "Dgvfenleibianma");
                        g.CurrentCell = g[9, 0];
                        Assert.True(g.BeginEdit(true));
+                       Assert.Equal(1, ((TextBox)g.EditingControl).MaxLength);
                        var key = new KeyPressEventArgs('4');
                        UI.Call(g.EditingControl, "OnKeyPress", key);
                        Assert.True(key.Handled);
@@ -107,6 +108,9 @@ namespace Tests
                     Assert.Equal(StateOperatorManagement.listoperator.Count, UI.F<DataGridView>(czy, "dgvCaoZuoYuan").Rows.Count);
                     typeof(ChuangJianZhangTao.CaoZuoYuanGuanLi.CaoZuoYuanGuanLi).GetField("r", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(czy, row);
                     UI.Click(czy, "butUpdate");
+                    // 901 is the last row; the user's click on it makes it the grid's current row.
+                    var g = UI.F<DataGridView>(czy, "dgvCaoZuoYuan");
+                    g.CurrentCell = g.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
                     UI.Click(czy, "butDelete");
                     czy.Close();
                 }, ins =>

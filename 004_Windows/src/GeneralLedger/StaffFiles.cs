@@ -449,6 +449,9 @@ namespace Windows.GeneralLedger
                         break;
                     }
                 }
+                // The list's position may point past its end now; Mono's grid would move to it when
+                // rebinding, so the position is brought back within the list first.
+                ((CurrencyManager)BindingContext[StateGeneralLedger.listStaffFiles]).Refresh();
                 this.dgvZhiYuan.DataSource = null;
                 this.dgvZhiYuan.DataSource = StateGeneralLedger.listStaffFiles;
             }

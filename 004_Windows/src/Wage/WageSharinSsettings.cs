@@ -16,6 +16,10 @@ namespace Windows.Wage
         private Button butZengJia;
         private Button butOK;
         private Button butQuXiao;
+        /// <summary>
+        /// 增加类型完成的计提费用类型，再打开工资分摊时仍列出
+        /// </summary>
+        private static readonly System.Collections.Generic.List<string> zengJiaLeiXing = new System.Collections.Generic.List<string>();
 
         public WageSharinSsettings()
         {
@@ -32,6 +36,7 @@ namespace Windows.Wage
             this.label1.Text = "计提费用类型";
             this.clbLx.CheckOnClick = true;
             this.clbLx.Items.AddRange(new object[] { "工资分摊", "应付福利费", "管理费用", "应付工资" });
+            this.clbLx.Items.AddRange(zengJiaLeiXing.ToArray());
             this.clbLx.Location = new System.Drawing.Point(10, 28);
             this.clbLx.Size = new System.Drawing.Size(180, 116);
             this.radBuMen.AutoSize = true;
@@ -87,6 +92,7 @@ namespace Windows.Wage
             } while (dr == DialogResult.Retry);
             if (dr == DialogResult.OK)
             {
+                zengJiaLeiXing.Add(TaoZhangOneStatic.ftjitimingcheng);
                 clbLx.Items.Add(TaoZhangOneStatic.ftjitimingcheng, true);
             }
         }

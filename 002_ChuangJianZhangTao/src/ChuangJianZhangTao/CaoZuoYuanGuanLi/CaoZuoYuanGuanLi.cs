@@ -143,6 +143,9 @@ namespace ChuangJianZhangTao.CaoZuoYuanGuanLi
                 {
                     MessageBox.Show("未选中操作字段！");
                 }
+                // The list's position may point past its end now; Mono's grid would move to it when
+                // rebinding, so the position is brought back within the list first.
+                ((CurrencyManager)BindingContext[StateOperatorManagement.listoperator]).Refresh();
                 dgvCaoZuoYuan.DataSource = null;
 
                 DataGridViewTextBoxColumn column = new DataGridViewTextBoxColumn();

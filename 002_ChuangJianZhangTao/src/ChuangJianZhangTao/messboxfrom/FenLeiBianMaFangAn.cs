@@ -355,6 +355,8 @@ namespace ChuangJianZhangTao.messboxfrom
         {
             try
             {
+                // Mono's edit box does not take over the column's MaxInputLength; a level holds one digit.
+                ((TextBox)e.Control).MaxLength = ((DataGridViewTextBoxColumn)Dgvfenleibianma.CurrentCell.OwningColumn).MaxInputLength;
                 // The grid reuses one TextBox editing control for its text cells. Subscribing on
                 // every EditingControlShowing would stack handlers and run the check several times
                 // per key. The counter limits it to one subscription per form instance. If the

@@ -90,7 +90,7 @@ namespace Windows.FixedAssets.FuZhu
         //确定：选中的卡片在 dgvKPCZ.CurrentRow
         private void button2_Click(object sender, EventArgs e)
         {
-            if (dgvKPCZ.CurrentRow == null)
+            if (dgvKPCZ.CurrentRow == null || dgvKPCZ.CurrentRow.IsNewRow)
             {
                 return;
             }
