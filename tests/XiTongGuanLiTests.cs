@@ -80,6 +80,12 @@ namespace Tests
                        Assert.False(key.Handled);
                        g.EditingControl.Text = "3";
                        g.EndEdit();
+                       // The next level cell's edit box checks too: 2 more would pass 15.
+                       g.CurrentCell = g[10, 0];
+                       Assert.True(g.BeginEdit(true));
+                       UI.Call(g.EditingControl, "OnKeyPress", key = new KeyPressEventArgs('2'));
+                       Assert.True(key.Handled);
+                       g.EndEdit();
                        UI.Click(fl, "butOK");
                    },
                    xs => UI.Click(xs, "butOK"),

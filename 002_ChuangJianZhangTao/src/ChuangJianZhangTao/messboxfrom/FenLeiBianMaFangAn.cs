@@ -357,11 +357,10 @@ namespace ChuangJianZhangTao.messboxfrom
             {
                 // Mono's edit box does not take over the column's MaxInputLength; a level holds one digit.
                 ((TextBox)e.Control).MaxLength = ((DataGridViewTextBoxColumn)Dgvfenleibianma.CurrentCell.OwningColumn).MaxInputLength;
-                // The grid reuses one TextBox editing control for its text cells. Subscribing on
-                // every EditingControlShowing would stack handlers and run the check several times
-                // per key. The counter limits it to one subscription per form instance. If the
-                // cast fails, i stays 0 and the next edit tries again.
-                if (i == 0)
+                // One subscription per edit box: a grid that reuses its TextBox editing control
+                // keeps the one handler (no stacked checks per key), and a grid that makes a new
+                // box for each edit (Mono) gets the check on every box. i counts the subscriptions.
+                if (EditingControl != e.Control)
                 {
                     EditingControl = (DataGridViewTextBoxEditingControl)e.Control;
                     this.EditingControl.KeyPress += new KeyPressEventHandler(EditingControl_KeyPress);
