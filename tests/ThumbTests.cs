@@ -40,6 +40,8 @@ namespace Tests
         [Fact]
         public void Recording_an_exam_stores_paper_time_and_score()
         {
+            // Before the first record the largest Id is 0.
+            Assert.Equal(0, ado.SelectpaperHistoryCountId());
             Assert.Equal(1, ado.InsertpaperHistory(new paperHistoryEntity(2, new DateTime(2009, 5, 22), 80)));
             Assert.Equal(1, ado.InsertpaperHistory(new paperHistoryEntity(1, new DateTime(2009, 5, 23), 60)));
             int id = ado.SelectpaperHistoryCountId();
@@ -55,6 +57,11 @@ namespace Tests
             ado.InsertpaperHistory(new paperHistoryEntity(2, new DateTime(2009, 5, 23), 90));
             ado.InsertpaperHistory(new paperHistoryEntity(7, new DateTime(2009, 5, 24), 10));
             Assert.Equal("1 会计基础|2 财经法规|3 ", string.Join("|", ado.GetpaperHistory().Select(p => p.Id + " " + p.Name)));
+            // A record whose paper is gone stays in the listing and keeps its score.
+            Assert.Contains(ado.GetpaperHistoryJL(), j => j.PaperhistoryId == 3 && j.P_name == "");
+            double defen = -1, zongfen = -1;
+            ado.GetpaperHistoryScore(3, ref defen, ref zongfen);
+            Assert.Equal(10.0, defen);
             Sql("DELETE FROM paperHistory WHERE paper_id=7");
             var jl = ado.GetpaperHistoryJL();
             Assert.Equal("2 财经法规 90 120|1 会计基础 80 100", string.Join("|", jl.Select(j => j.PaperhistoryId + " " + j.P_name + " " + j.Score + " " + j.P_worth)));

@@ -45,9 +45,9 @@ namespace Thumb.ADO.AdoVisit
                 string strsql = "SELECT MAX(ID) FROM paperHistory";
                 conn.Open();
                 OleDbCommand command = new OleDbCommand(strsql, conn);
-                // When the table has no rows, MAX returns DBNull, and Convert.ToInt32 throws on
-                // DBNull.
-                return Convert.ToInt32(command.ExecuteScalar());
+                // When the table has no rows, MAX returns DBNull, which is returned as 0.
+                object max = command.ExecuteScalar();
+                return max is DBNull ? 0 : Convert.ToInt32(max);
             }
         }
 
@@ -143,10 +143,9 @@ namespace Thumb.ADO.AdoVisit
                     string score1 = dr["score"].ToString();
                     string auto = dr["auto"].ToString();
                     // The paper's own ID is read under its qualified name, apart from the record
-                    // Id. A record with no matching paper gives DBNull here, and Convert.ToInt32
-                    // throws.
-                    int ksid = Convert.ToInt32(dr["B.ID"]);
-                    int pubid = Convert.ToInt32(dr["pub_id"]);
+                    // Id. A record with no matching paper gives DBNull here, which is read as 0.
+                    int ksid = dr["B.ID"] is DBNull ? 0 : Convert.ToInt32(dr["B.ID"]);
+                    int pubid = dr["pub_id"] is DBNull ? 0 : Convert.ToInt32(dr["pub_id"]);
                     string pname = dr["p_name"].ToString();
                     string pworth = dr["p_worth"].ToString();
                     string pwhen = dr["p_when"].ToString();
@@ -175,7 +174,8 @@ namespace Thumb.ADO.AdoVisit
                 while (dr.Read())
                 {
                     defen = Convert.ToDouble(dr["score"]);
-                    zongfen = Convert.ToDouble(dr["p_worth"]);
+                    if (!(dr["p_worth"] is DBNull))
+                        zongfen = Convert.ToDouble(dr["p_worth"]);
 
                 }
               
