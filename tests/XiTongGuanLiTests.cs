@@ -137,10 +137,16 @@ namespace Tests
                 {
                     Assert.Equal("b", UI.F<TextBox>(up, "txtKouLing").Text);
                     UI.F<TextBox>(up, "txtXingMing").Text = "李四";
+                    // A mistyped confirmation stops the change.
+                    UI.F<TextBox>(up, "txtQRKougLing").Text = "c";
+                    UI.Click(up, "butUpdate");
+                    Assert.Equal("张三", StateOperatorManagement.listoperator.Single(o => o.CzyId == "901").CzyQuanMing);
+                    UI.F<TextBox>(up, "txtQRKougLing").Text = "b";
                     UI.Click(up, "butUpdate");
                     Assert.Equal("李四", StateOperatorManagement.listoperator.Single(o => o.CzyId == "901").CzyQuanMing);
-                }, UI.Answer(DialogResult.Yes));
+                }, UI.Answer(DialogResult.OK), UI.Answer(DialogResult.Yes));
                 Assert.Contains("两次口令不一致", seen[2]);
+                Assert.Contains("两次口令不一致", seen[5]);
                 Assert.Contains("已存在相同的编号", seen[3]);
                 Assert.DoesNotContain(StateOperatorManagement.listoperator, o => o.CzyId == "901");
             });

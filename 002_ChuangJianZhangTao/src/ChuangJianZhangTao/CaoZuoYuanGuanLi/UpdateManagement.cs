@@ -66,6 +66,11 @@ namespace ChuangJianZhangTao.CaoZuoYuanGuanLi
         /// <param name="e">包含事件数据的对象例如窗体加载</param>
         private void butUpdate_Click(object sender, EventArgs e)
         {
+            if (txtKouLing.Text != txtQRKougLing.Text)
+            {
+                MessageBox.Show("两次口令不一致");
+                return;
+            }
             // With i = 0 no write happens, but the dialog still closes with OK.
             if (i != 0)
             {
