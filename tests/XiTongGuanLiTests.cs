@@ -43,6 +43,7 @@ namespace Tests
             {
                 var main = new XitongGuanli();
                 main.Show();
+                Entity.AnswerQuestions.TaoZhangOneStatic.liststrOne.Clear();
                 var seen = UI.Modal(() => UI.Click(main, "butJianLiTaoZhang"), jl =>
                 {
                     UI.F<TextBox>(jl, "txtTaoZhangHao").Text = "301";
@@ -58,6 +59,9 @@ namespace Tests
                     UI.F<TextBox>(jl, "txtdwmc").Text = "测试单位";
                     UI.Click(jl, "butxiayibu");
                     UI.Click(jl, "butxiayibu");
+                    // Cancelled at the question, 完成 records nothing; the second time it goes on.
+                    UI.Click(jl, "butOK");
+                    Assert.Empty(Entity.AnswerQuestions.TaoZhangOneStatic.liststrOne);
                     UI.Click(jl, "butOK");
                 }, yl =>
                 {
@@ -65,7 +69,7 @@ namespace Tests
                     y.numNian.Value = 2010;
                     y.numYue.Value = 3;
                     UI.Click(y, "butOK");
-                }, UI.Answer(DialogResult.OK),
+                }, UI.Answer(DialogResult.Cancel), UI.Answer(DialogResult.OK),
                    fl =>
                    {
                        // 第5级 of 科目编码级次 (4-2-2-4 of 15): 4 would pass the total length, 3 is taken.
@@ -92,8 +96,8 @@ namespace Tests
                    UI.Answer(DialogResult.OK),
                    UI.Answer(DialogResult.Yes),
                    qy => qy.Close());
-                Assert.Contains("创建套帐成功", seen[5]);
-                Assert.Contains("系统启用", seen[7]);
+                Assert.Contains("创建套帐成功", seen[6]);
+                Assert.Contains("系统启用", seen[8]);
                 Assert.Contains("[301]测试账套", StateOperatorManagement.taozhanglist);
                 Assert.Contains("42243", Entity.AnswerQuestions.TaoZhangOneStatic.liststrOne);
                 Assert.True(UI.F<ToolStripMenuItem>(main, "启用ToolStripMenuItem").Enabled);

@@ -136,6 +136,13 @@ namespace ChuangJianZhangTao.messboxfrom
 
         private void butOK_Click(object sender, EventArgs e)
         { 
+            // Nothing is recorded until the user confirms, so Cancel leaves the wizard open
+            // with no entries added.
+            DialogResult dr = MessageBox.Show("可以建立套帐了么", "套帐建立", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+            if (dr != DialogResult.OK)
+            {
+                return;
+            }
             #region 判断套帐建立是否会冲突
             // Key has the form "[number]name": number "001" and name "Demo" give "[001]Demo". It
             // is added to the shared list only when no entry equals it.
@@ -172,9 +179,7 @@ namespace ChuangJianZhangTao.messboxfrom
                 // entry.
                 TaoZhangOneStatic.liststrOne.Add("null");
             }
-            // Everything above is recorded before this question, so Cancel keeps those entries and
-            // leaves the wizard open.
-            DialogResult dr = MessageBox.Show("可以建立套帐了么", "套帐建立", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+            // Everything above is recorded only after the confirmation at the start.
             if (dr == DialogResult.OK)
             {
                 FenLeiBianMaFangAn FenLeiBianMaFangAn = new FenLeiBianMaFangAn();
