@@ -35,15 +35,17 @@ namespace Windows
 
                 // The arrow area is taken as a square of side Height; for Width 120 and Height 21
                 // the divider sits at x 99.
-                g.DrawLine(new System.Drawing.Pen(System.Drawing.Brushes.Blue, 2),
-                    new System.Drawing.PointF(Width - Height, 0),
-                    new System.Drawing.PointF(Width - Height, Height)); //画分隔线        
+                using (System.Drawing.Pen pen = new System.Drawing.Pen(System.Drawing.Brushes.Blue, 2))
+                    g.DrawLine(pen,
+                        new System.Drawing.PointF(Width - Height, 0),
+                        new System.Drawing.PointF(Width - Height, Height)); //画分隔线        
                 System.Drawing.Rectangle rect = new System.Drawing.Rectangle(0, 0, Width, Height); //整体区域                
                 System.Drawing.Rectangle rectbtn = new System.Drawing.Rectangle(Width - Height, 0, Height, Height);  //下拉区域               
                 //绘制边框
                 System.Windows.Forms.ControlPaint.DrawBorder(g, rect, System.Drawing.Color.Gray, System.Windows.Forms.ButtonBorderStyle.Inset);
                 System.Windows.Forms.ControlPaint.DrawBorder(g, rectbtn, System.Drawing.Color.Gray, System.Windows.Forms.ButtonBorderStyle.Solid);//绘制下拉区域边框
 
+                g.Dispose();
                 // Each GetWindowDC needs a matching ReleaseDC.
                 ReleaseDC(m.HWnd, hDc);
             }
