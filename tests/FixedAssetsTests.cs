@@ -109,12 +109,17 @@ namespace Tests
             var seen = UI.Modal(() => UI.Click(main, "butLuRuYuanShiKaPian"), r =>
             {
                 var tv = UI.F<TreeView>(r, "tvZC");
+                // Before any choice, 按名称查询 shows nothing and 确认 says that nothing is chosen.
+                UI.Click(r, "radMingCheng");
+                UI.Click(r, "radBianMa");
+                UI.Click(r, "butOK");
                 tv.SelectedNode = tv.Nodes[0];
                 UI.Click(r, "butOK");
                 Assert.True(r.Visible);
                 Pick("tvZC", "02")(r);
-            }, UI.Answer(DialogResult.OK));
+            }, UI.Answer(DialogResult.OK), UI.Answer(DialogResult.OK));
             Assert.Contains("您未选中节点", seen[1]);
+            Assert.Contains("您未选中节点", seen[2]);
             var card = UI.Open<FixedCard>();
             Lookup(card, "ZJFS", Pick("tvZJFSCZ", "101"));
             Lookup(card, "SYZK", Pick("tvSYZKCK", "1001"));

@@ -35,7 +35,7 @@ namespace Windows.FixedAssets
         private void butOK_Click(object sender, EventArgs e)
         {
             // The root has no parent, so it cannot be chosen and a message is shown instead.
-            if (this.tvZC.SelectedNode.Parent != null)
+            if (this.tvZC.SelectedNode != null && this.tvZC.SelectedNode.Parent != null)
             {
                 base.DialogResult = DialogResult.OK;
                 base.Close();
@@ -94,7 +94,7 @@ namespace Windows.FixedAssets
 
         private void radMingCheng_Click(object sender, EventArgs e)
         {
-            if (this.tvZC.SelectedNode.Parent != null)
+            if (this.tvZC.SelectedNode != null && this.tvZC.SelectedNode.Parent != null)
             {
                 this.txtShow.Text = this.tvZC.SelectedNode.Text.Substring(this.tvZC.SelectedNode.Text.IndexOf(' ') + 1, (this.tvZC.SelectedNode.Text.Length - this.tvZC.SelectedNode.Text.IndexOf(' ')) - 1);
             }
