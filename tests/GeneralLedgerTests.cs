@@ -233,7 +233,13 @@ namespace Tests
                 {
                     UI.Click(sk, "buykm");
                     UI.Click(sk, "butOk");
-                }, k => PickAccount(k, "1002"));
+                }, k =>
+                {
+                    // 确定 before an account is chosen keeps 科目参照 open.
+                    UI.Click(k, "butOk");
+                    Assert.True(k.Visible);
+                    PickAccount(k, "1002");
+                });
                 Assert.Equal(1002, StateGeneralLedger.listqichuyue[g.CurrentCell.RowIndex].KeMuBianHao);
                 int aux = StateGeneralLedger.listqichuyue.FindIndex(q => q.KeMuBianHao == 1131);
                 var seen = UI.Modal(() => UI.Call(ob, "dgvLuRu_CellDoubleClick", g, new DataGridViewCellEventArgs(8, aux)), f => f.Close());

@@ -51,8 +51,7 @@ namespace Windows.GeneralLedger
             if (drkm == DialogResult.OK)
             {
                 // Keeps only the text before the first space of the picked node, e.g. "1001 Cash"
-                // gives "1001". A node text with no space makes IndexOf return -1, and Substring
-                // then throws.
+                // gives "1001". 科目参照 returns OK only on an account, whose text has that space.
                 txtKMMC.Text = kmczskm.treeView1.SelectedNode.Text.Substring(0,kmczskm.treeView1.SelectedNode.Text.IndexOf(' '));
             }
         }

@@ -46,7 +46,7 @@ namespace Windows.GeneralLedger.PingZhengYinYong
             // Only a node below the roots with no children can be accepted by double-click.
             // Selecting it first has already loaded its children, so a parent account never closes
             // the dialog.
-            if (this.treeView1.SelectedNode.Parent != null)
+            if (this.treeView1.SelectedNode != null && this.treeView1.SelectedNode.Parent != null)
             {
                 if (this.treeView1.SelectedNode.Nodes.Count <= 0)
                 {
@@ -158,12 +158,16 @@ namespace Windows.GeneralLedger.PingZhengYinYong
         }
 
         /// <summary>
-        /// Wired to butOk. It closes with OK whatever is selected, unlike the double-click check.
+        /// Wired to butOk. It closes with OK only on an account below the roots, whose text every
+        /// caller splits at its space; unlike the double-click check, a parent account is taken.
         /// </summary>
         private void button2_Click(object sender, EventArgs e)
         {
-            base.DialogResult = DialogResult.OK;
-            base.Close();
+            if (this.treeView1.SelectedNode != null && this.treeView1.SelectedNode.Parent != null)
+            {
+                base.DialogResult = DialogResult.OK;
+                base.Close();
+            }
         }
 
         /// <summary>
