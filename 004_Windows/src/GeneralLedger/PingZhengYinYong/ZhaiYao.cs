@@ -35,7 +35,7 @@ namespace Windows.GeneralLedger.PingZhengYinYong
             DataGridViewRow dr2 = new DataGridViewRow();//必须有
             DataGridViewRowHeaderCell rrr2 = new DataGridViewRowHeaderCell();
             rrr2.Value = "";//第一列行标题
-            dr2.HeaderCell = rrr1;
+            dr2.HeaderCell = rrr2;
             foreach (DataGridViewColumn item in dgvZy.Columns)
             {
                 dr2.Cells.Add(item.CellTemplate.Clone() as DataGridViewCell);
@@ -48,7 +48,7 @@ namespace Windows.GeneralLedger.PingZhengYinYong
             DataGridViewRow dr3 = new DataGridViewRow();//必须有
             DataGridViewRowHeaderCell rrr3 = new DataGridViewRowHeaderCell();
             rrr3.Value = "";//第一列行标题
-            dr3.HeaderCell = rrr1;
+            dr3.HeaderCell = rrr3;
             foreach (DataGridViewColumn item in dgvZy.Columns)
             {
                 dr3.Cells.Add(item.CellTemplate.Clone() as DataGridViewCell);
@@ -61,7 +61,7 @@ namespace Windows.GeneralLedger.PingZhengYinYong
             DataGridViewRow dr4 = new DataGridViewRow();//必须有
             DataGridViewRowHeaderCell rrr4 = new DataGridViewRowHeaderCell();
             rrr4.Value = "";//第一列行标题
-            dr4.HeaderCell = rrr1;
+            dr4.HeaderCell = rrr4;
             foreach (DataGridViewColumn item in dgvZy.Columns)
             {
                 dr4.Cells.Add(item.CellTemplate.Clone() as DataGridViewCell);
@@ -75,7 +75,7 @@ namespace Windows.GeneralLedger.PingZhengYinYong
             DataGridViewRow dr5 = new DataGridViewRow();//必须有
             DataGridViewRowHeaderCell rrr5 = new DataGridViewRowHeaderCell();
             rrr5.Value = "";//第一列行标题
-            dr5.HeaderCell = rrr1;
+            dr5.HeaderCell = rrr5;
             foreach (DataGridViewColumn item in dgvZy.Columns)
             {
                 dr5.Cells.Add(item.CellTemplate.Clone() as DataGridViewCell);
@@ -88,7 +88,7 @@ namespace Windows.GeneralLedger.PingZhengYinYong
             DataGridViewRow dr6 = new DataGridViewRow();//必须有
             DataGridViewRowHeaderCell rrr6 = new DataGridViewRowHeaderCell();
             rrr6.Value = "";//第一列行标题
-            dr6.HeaderCell = rrr1;
+            dr6.HeaderCell = rrr6;
             foreach (DataGridViewColumn item in dgvZy.Columns)
             {
                 dr6.Cells.Add(item.CellTemplate.Clone() as DataGridViewCell);
