@@ -66,15 +66,15 @@ namespace Windows.GeneralLedger
 		}
 
 		/// <summary>
-		/// txtRiQi changes only when the picker returns OK. It keeps the first 10 characters of the
-		/// culture-formatted date, so the text follows the current date pattern.
+		/// txtRiQi changes only when the picker returns OK. It keeps the culture-formatted short
+		/// date, so the text follows the current date pattern.
 		/// </summary>
 		private void button3_Click(object sender, System.EventArgs e)
 		{
 			PingZhengYinYong.Timers dd=new Windows.GeneralLedger.PingZhengYinYong.Timers();
 			DialogResult d=dd.ShowDialog();
 			if(d==DialogResult.OK)
-				txtRiQi.Text = dd.myCalendar.SelectionEnd.ToString().Substring(0,10);
+				txtRiQi.Text = dd.myCalendar.SelectionEnd.ToShortDateString();
 		}
 		/// <summary>
 		/// Same as button3_Click, for txtRiQi2.
@@ -84,7 +84,7 @@ namespace Windows.GeneralLedger
 			PingZhengYinYong.Timers dd=new Windows.GeneralLedger.PingZhengYinYong.Timers();
 			DialogResult d=dd.ShowDialog();
 			if(d==DialogResult.OK)
-				txtRiQi2.Text = dd.myCalendar.SelectionEnd.ToString().Substring(0,10);
+				txtRiQi2.Text = dd.myCalendar.SelectionEnd.ToShortDateString();
 		}
 
 		/// <summary>
