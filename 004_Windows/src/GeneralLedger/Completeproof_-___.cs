@@ -2076,6 +2076,11 @@ namespace Windows.GeneralLedger
                 {
                     pv2.Visible = false;
                 }
+                txtkm1.Text = "";
+                txtkm2.Text = "";
+                txtkm3.Text = "";
+                txtkm4.Text = "";
+                textBox13.Text = "";
                 if (pingzheng.Kemuyi != "")
                 {
                     txtkm1.Text = pingzheng.Kemuyi.Substring(pingzheng.Kemuyi.IndexOf(' '), pingzheng.Kemuyi.Length - (pingzheng.Kemuyi.IndexOf(' ')));

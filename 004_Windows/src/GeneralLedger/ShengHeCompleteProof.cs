@@ -1253,6 +1253,11 @@ namespace Windows.GeneralLedger
                     txtjfjez.Text = pingzheng.Jiefangheji;
                     txtdfjez.Text = pingzheng.Daifangheji;
                     //科目
+                    this.txtkm1.Text = "";
+                    this.txtkm2.Text = "";
+                    this.txtkm3.Text = "";
+                    this.txtkm4.Text = "";
+                    this.textBox13.Text = "";
                     if (pingzheng.Kemuyi != "")
                     {
                         // Account strings are split at the first space. The name part is shown
@@ -1517,7 +1522,17 @@ namespace Windows.GeneralLedger
             {
 
                 // Only entries whose Pid equals the number in txtzis are considered. If the
-                // voucher has no entries, the labels keep whatever was shown before.
+                // voucher has no entries, the labels stay blank.
+                lbPiaoHao.Text = "";
+                lbRiQi.Text = "";
+                lbShuLiang.Text = "";
+                lbDanJia.Text = "";
+                lbXiangMu.Text = "";
+                lbBuMen.Text = "";
+                lbYeWuYuan.Text = "";
+                lbGeRen.Text = "";
+                lbKeHu.Text = "";
+                lbGongYingShang.Visible = false;
                 foreach (Entity.GeneralLedger.PingZhengFuZhu PZFZ in Entity.GeneralLedger.StateGeneralLedger.listPingZhengFuZhu)
                 {
                     // Convert.ToInt32 throws when txtzis does not hold an integer, as with its
