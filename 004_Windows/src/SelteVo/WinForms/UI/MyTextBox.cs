@@ -39,6 +39,8 @@ namespace SelteVo.WinForms.UI
             Debug.WriteLine("WM_NCPAINT:   " + rect.Top + "," + rect.Left +
              "   -" + rect.Bottom + "," + rect.Right);
             g.DrawRectangle(p, rect);
+            p.Dispose();
+            g.Dispose();
             // Every DC from GetWindowDC must be returned with ReleaseDC.
             ReleaseDC(this.Handle, hDC);
         }
@@ -69,6 +71,8 @@ namespace SelteVo.WinForms.UI
             g.DrawRectangle(p, rect);
             // A zero result marks WM_NCPAINT as handled.
             m.Result = IntPtr.Zero;
+            p.Dispose();
+            g.Dispose();
             ReleaseDC(m.HWnd, hDC);
         }
     }
