@@ -283,9 +283,8 @@ namespace Windows.Wage.FuZhu
             DialogResult dr = t.ShowDialog();
             if (dr == DialogResult.OK)
             {
-                // Keeps the first 10 characters of the culture-formatted date-time as the date;
-                // Substring throws if the string is shorter.
-                txtJRRQ.Text = t.myCalendar.SelectionEnd.ToString().Substring(0,10);
+                // Keeps the culture-formatted short date, without the time part.
+                txtJRRQ.Text = t.myCalendar.SelectionEnd.ToShortDateString();
             }
             this.Visible = true;
         }
@@ -296,7 +295,7 @@ namespace Windows.Wage.FuZhu
             DialogResult dr = t.ShowDialog();
             if (dr == DialogResult.OK)
             {
-                txtLKRQ.Text = t.myCalendar.SelectionEnd.ToString().Substring(0, 10);
+                txtLKRQ.Text = t.myCalendar.SelectionEnd.ToShortDateString();
             }
             this.Visible = true;
         }
