@@ -182,6 +182,10 @@ namespace Tests
                 }, bl =>
                 {
                     var b = (TheProportionOfSetSharingAccrual)bl;
+                    // An emptied percent box counts as 0 for the up button.
+                    b.txtBaiFenBi.Text = "";
+                    UI.Click(b, "butShang");
+                    Assert.Equal("1%", b.txtBaiFenBi.Text);
                     b.txtLeiXingMing.Text = "职工教育";
                     UI.Click(b, "butXiaYiBu");
                 }, gc => UI.Click(gc, "butShangYiBu"), bl =>

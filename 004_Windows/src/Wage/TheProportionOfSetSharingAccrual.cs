@@ -171,7 +171,7 @@ namespace Windows.Wage
             }
             catch
             {
-                i = Convert.ToInt32(txtBaiFenBi.Text);
+                int.TryParse(txtBaiFenBi.Text, out i);
             }
             // Caps at 100. For example, 99 becomes 100, and 100 or 150 also become 100.
             if (i > 99)
@@ -196,7 +196,7 @@ namespace Windows.Wage
             }
             catch
             {
-                i = Convert.ToInt32(txtBaiFenBi.Text);
+                int.TryParse(txtBaiFenBi.Text, out i);
             }
             // Floors at 0. For example, 1 becomes 0, and 0 stays 0.
             if (i < 1)
@@ -222,7 +222,7 @@ namespace Windows.Wage
             }
             catch
             {
-                i = Convert.ToInt32(txtBaiFenBi.Text);
+                int.TryParse(txtBaiFenBi.Text, out i);
             }
             // Clamps the value to 0–100 on leaving the box, so a typed "150" becomes "100%".
             if(i > 99)
