@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Program 004, 固定资产: jobs W16-W20 from the main window.</summary>
+    /// <summary>Program 004, 固定资产: the jobs from the main window.</summary>
     public class FixedAssetsTests
     {
         /// <summary>Selects the child node whose text starts with the given code, then 确定 (butOK).</summary>
@@ -42,7 +42,7 @@ namespace Tests
         }
 
         [Fact]
-        public void W16_initialisation_is_asked_once_and_done_by_its_form()
+        public void Initialisation_is_asked_once_and_done_by_its_form()
         {
             UI.Run(() =>
             {
@@ -61,7 +61,7 @@ namespace Tests
         }
 
         [Fact]
-        public void W17_departments_get_their_depreciation_account()
+        public void Departments_get_their_depreciation_account()
         {
             UI.Run(() =>
             {
@@ -86,7 +86,7 @@ namespace Tests
         }
 
         [Fact]
-        public void W18_asset_categories_need_a_code()
+        public void Asset_categories_need_a_code()
         {
             UI.Run(() =>
             {
@@ -140,7 +140,7 @@ namespace Tests
         }
 
         [Fact]
-        public void W19_a_card_is_filled_from_its_lookups_and_saved()
+        public void A_card_is_filled_from_its_lookups_and_saved()
         {
             UI.Run(() =>
             {
@@ -155,7 +155,7 @@ namespace Tests
         }
 
         [Fact]
-        public void W20_change_forms_show_the_saved_card()
+        public void Change_forms_show_the_saved_card()
         {
             UI.Run(() =>
             {

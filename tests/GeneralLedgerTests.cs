@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Program 004, 基础设置 and 总账: jobs W2-W8 from the main window.</summary>
+    /// <summary>Program 004, 基础设置 and 总账: the jobs from the main window.</summary>
     public class GeneralLedgerTests
     {
         /// <summary>Picks an account in 科目参照 by walking the tree down to its code, then 确定.</summary>
@@ -28,7 +28,7 @@ namespace Tests
         }
 
         [Fact]
-        public void W2_departments_are_added_renamed_and_deleted_in_a_tree()
+        public void Departments_are_added_renamed_and_deleted_in_a_tree()
         {
             UI.Run(() =>
             {
@@ -86,7 +86,7 @@ namespace Tests
         }
 
         [Fact]
-        public void W3_staff_rows_keep_number_name_department_and_attribute()
+        public void Staff_rows_keep_number_name_department_and_attribute()
         {
             UI.Run(() =>
             {
@@ -127,7 +127,7 @@ namespace Tests
         }
 
         [Fact]
-        public void W4_accounts_are_listed_by_category_added_and_changed()
+        public void Accounts_are_listed_by_category_added_and_changed()
         {
             UI.Run(() =>
             {
@@ -177,7 +177,7 @@ namespace Tests
         }
 
         [Fact]
-        public void W5_settlement_methods_need_unique_codes()
+        public void Settlement_methods_need_unique_codes()
         {
             UI.Run(() =>
             {
@@ -207,7 +207,7 @@ namespace Tests
         }
 
         [Fact]
-        public void W6_opening_balances_roll_up_with_decimals_and_lookups_work()
+        public void Opening_balances_roll_up_with_decimals_and_lookups_work()
         {
             UI.Run(() =>
             {
@@ -248,7 +248,7 @@ namespace Tests
         }
 
         [Fact]
-        public void W7_vouchers_balance_page_change_and_delete()
+        public void Vouchers_balance_page_change_and_delete()
         {
             UI.Run(() =>
             {
@@ -325,7 +325,7 @@ namespace Tests
         }
 
         [Fact]
-        public void W8_review_signs_the_voucher_and_cancel_clears_it()
+        public void Review_signs_the_voucher_and_cancel_clears_it()
         {
             UI.Run(() =>
             {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Program 004: the start (W1), entry points that no job test opens, and 关于 (W21).</summary>
+    /// <summary>Program 004: the start, entry points that no job test opens, and 关于.</summary>
     public class MainWindowTests
     {
         /// <summary>Logs in with the shipped exam question as Program.Main does and shows the main window.</summary>
@@ -32,7 +32,7 @@ namespace Tests
         }
 
         [Fact]
-        public void W1_the_exam_login_opens_the_main_window()
+        public void The_exam_login_opens_the_main_window()
         {
             UI.Run(() =>
             {
@@ -96,7 +96,7 @@ namespace Tests
         }
 
         [Fact]
-        public void W21_about_shows_its_message()
+        public void About_shows_its_message()
         {
             UI.Run(() =>
             {

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Program 004, 财务报表 (W9): the sheet and the dialogs it hosts.</summary>
+    /// <summary>Program 004, 财务报表: the sheet and the dialogs it hosts.</summary>
     public class ReportTests
     {
         /// <summary>函数向导 -> 财务分析函数 (发生) -> 参照 -> 科目参照; returns what the wizard put in the cell.</summary>
@@ -20,7 +20,7 @@ namespace Tests
         }
 
         [Fact]
-        public void W9_the_sheet_resizes_takes_wizard_formulas_and_cancels_keywords()
+        public void The_sheet_resizes_takes_wizard_formulas_and_cancels_keywords()
         {
             UI.Run(() =>
             {

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The Thumb library (T1): paperHistoryAdo on a database made from the shipped schema.</summary>
+    /// <summary>The Thumb library: paperHistoryAdo on a database made from the shipped schema.</summary>
     public class ThumbTests : IDisposable
     {
         readonly paperHistoryAdo ado = new paperHistoryAdo();

@@ -9,11 +9,11 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Program 004, 工资: jobs W10-W15 from the main window.</summary>
+    /// <summary>Program 004, 工资: the jobs from the main window.</summary>
     public class WageTests
     {
         [Fact]
-        public void W10_first_opening_builds_the_wage_set_then_asks_for_a_category()
+        public void First_opening_builds_the_wage_set_then_asks_for_a_category()
         {
             UI.Run(() =>
             {
@@ -49,7 +49,7 @@ namespace Tests
         }
 
         [Fact]
-        public void W11_wage_items_are_kept_unique()
+        public void Wage_items_are_kept_unique()
         {
             UI.Run(() =>
             {
@@ -67,7 +67,7 @@ namespace Tests
         }
 
         [Fact]
-        public void W12_personnel_are_added_changed_and_deleted()
+        public void Personnel_are_added_changed_and_deleted()
         {
             UI.Run(() =>
             {
@@ -111,7 +111,7 @@ namespace Tests
         }
 
         [Fact]
-        public void W13_wage_changes_total_per_person()
+        public void Wage_changes_total_per_person()
         {
             UI.Run(() =>
             {
@@ -140,7 +140,7 @@ namespace Tests
         }
 
         [Fact]
-        public void W14_a_new_tax_base_recomputes_every_row()
+        public void A_new_tax_base_recomputes_every_row()
         {
             UI.Run(() =>
             {
@@ -165,7 +165,7 @@ namespace Tests
         }
 
         [Fact]
-        public void W15_sharing_shows_the_chosen_types_including_one_added()
+        public void Sharing_shows_the_chosen_types_including_one_added()
         {
             UI.Run(() =>
             {

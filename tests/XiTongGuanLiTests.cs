@@ -7,11 +7,11 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Program 002 系统管理: jobs A1-A4 from its main window.</summary>
+    /// <summary>Program 002 系统管理: the jobs from its main window.</summary>
     public class XiTongGuanLiTests
     {
         [Fact]
-        public void A1_only_admin_registers_and_the_menus_open()
+        public void Only_admin_registers_and_the_menus_open()
         {
             UI.Run(() =>
             {
@@ -37,7 +37,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A2_the_wizard_creates_a_ledger_set_and_offers_to_enable_it()
+        public void The_wizard_creates_a_ledger_set_and_offers_to_enable_it()
         {
             UI.Run(() =>
             {
@@ -105,7 +105,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A3_operators_are_added_changed_and_deleted()
+        public void Operators_are_added_changed_and_deleted()
         {
             UI.Run(() =>
             {
@@ -157,7 +157,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A4_permissions_are_stored_on_the_operator()
+        public void Permissions_are_stored_on_the_operator()
         {
             UI.Run(() =>
             {
