@@ -33,7 +33,7 @@ namespace SelteVo.WinForms.UI
                Graphics   g   =   Graphics.FromHdc(hDC);    
                //   Draw   Borders   
                Brush   b   =   System.Drawing.Brushes.Gray;   
-               Pen   p   =   new   Pen((Brush)b,   3);
+               Pen   p   =   new   Pen(b,   3);
                // Pen width 3 is centered on the edge, so about half of it falls outside the window
                // and is clipped.
                Rectangle recttt = new Rectangle(0, 0, this.Size.Width, this.Size.Height);
@@ -81,7 +81,7 @@ namespace SelteVo.WinForms.UI
                       Graphics   g   =   Graphics.FromHdc(hDC);    
                       //   Draw   Borders
                       Brush   b   =   System.Drawing.Brushes.Gray;   
-                      Pen   p   =   new   Pen((Brush)b,   3);
+                      Pen   p   =   new   Pen(b,   3);
                       Rectangle recttt = new Rectangle(0, 0, this.Size.Width , this.Size.Height );
                       System.Diagnostics.Debug.WriteLine("WM_NCPAINT:   " 
                          + recttt.Top + "," + recttt.Left + "   -" + recttt.Bottom + "," + recttt.Right);
