@@ -145,12 +145,22 @@ namespace Tests
             UI.Run(() =>
             {
                 StaticFixedAssetsEntity.listfce.Clear();
-                EnterCard(MainWindowTests.Start());
+                var main = MainWindowTests.Start();
+                EnterCard(main);
                 FixedCardEntity c = StaticFixedAssetsEntity.listfce.Single();
                 Assert.Equal("00001|0200001|通用设备|采购部|直接购买|在用|制造费用|美元|12000.00|2009-5-22",
                     string.Join("|", c.KaPianBianHao, c.GuDingZiChanBianHao, c.GuDingZiChanMingCheng, c.BuMenMingCheng, c.ZengJiaFangShi, c.ShiYongZhuangKuang, c.DuiYingZheJiuKeMu, c.BiZhong, c.YuanZhi, c.LuRuRiQi));
-                Assert.Equal("0.00", c.YueZheJiuE);
+                Assert.Equal("0.00|0", c.YueZheJiuE + "|" + c.YueZheJiuLv);
                 Assert.Equal("不提折旧", c.ZheJiuFangFa);
+                // Closing asks whether to save: 取消 keeps the card open; 取消 on the menu, then 是,
+                // saves it and closes without asking again.
+                UI.Modal(() => UI.Click(main, "butLuRuYuanShiKaPian"), Pick("tvZC", "02"));
+                var card = UI.Open<FixedCard>();
+                UI.Modal(() => card.Close(), UI.Answer(DialogResult.Cancel));
+                Assert.False(card.IsDisposed);
+                UI.Modal(() => UI.Click(card, "butQuXiao"), UI.Answer(DialogResult.Yes), UI.Answer(DialogResult.OK));
+                Assert.True(card.IsDisposed);
+                Assert.Equal("00002", StaticFixedAssetsEntity.listfce.Last().KaPianBianHao);
             });
         }
 

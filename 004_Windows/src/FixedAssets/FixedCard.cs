@@ -1093,7 +1093,7 @@ namespace Windows.FixedAssets
                 lbSYNX.Text.Trim(), 
                 lbYJTYF.Text.Trim(), 
                 lbJCZL.Text.Trim(), 
-                txtYZJL.Text.Trim(), 
+                lbYZJL.Text.Trim(), 
                 lbDYZJKM.Text.Trim(),
                 lbRiQi.Text.Trim(), 
                 lbZJFF.Text.Trim(), 
@@ -1132,14 +1132,32 @@ namespace Windows.FixedAssets
         #region 窗口关闭询问是否要保存
         private void FixedCard_FormClosing(object sender, FormClosingEventArgs e)
         {
-            MessageBox.Show("是否保存数据?", "固定资产[试用版]", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+            // 是 saves the card before the window closes, 取消 keeps it open.
+            DialogResult result = MessageBox.Show("是否保存数据?", "固定资产[试用版]", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+            if (result == DialogResult.Yes)
+            {
+                SaveFixeCard();
+            }
+            e.Cancel = result == DialogResult.Cancel;
         }
         #endregion
 
         #region 点取消按钮时提示是否保存
         private void butQuXiao_Click(object sender, EventArgs e)
         {
-            MessageBox.Show("是否保存数据?", "固定资产[试用版]", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+            // 是 saves the card and 否 drops it, and either closes the window without asking again;
+            // 取消 keeps it open.
+            DialogResult result = MessageBox.Show("是否保存数据?", "固定资产[试用版]", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+            if (result == DialogResult.Yes)
+            {
+                SaveFixeCard();
+            }
+            if (result == DialogResult.Cancel)
+            {
+                return;
+            }
+            FormClosing -= FixedCard_FormClosing;
+            Close();
         }
         #endregion
 
