@@ -32,7 +32,7 @@ namespace Tests
         {
             UI.Run(() =>
             {
-                TaoZhangOneStatic.bmList.RemoveAll(b => b.BuMenBianMa.StartsWith("8"));
+                TaoZhangOneStatic.bmList.RemoveAll(b => b.BuMenBianMa.StartsWith("8") || b.BuMenBianMa.StartsWith("9"));
                 var main = MainWindowTests.Start();
                 var seen = UI.Modal(() => UI.Click(main, "butBuMenDanAn"), df =>
                 {
@@ -75,6 +75,12 @@ namespace Tests
                     // After a delete a new department still gets an Id no other one holds.
                     Assert.Equal(TaoZhangOneStatic.bmList.Count, TaoZhangOneStatic.bmList.Select(b => b.Id).Distinct().Count());
                     Assert.Equal("(802)出纳科|(803)审计科", string.Join("|", tv.Nodes["8"].Nodes.Cast<TreeNode>().Select(n => n.Text)));
+                    // A code typed after a space is kept trimmed, and with no department 9 it stands at the top.
+                    UI.Click(df, "butAdd");
+                    code.Text = " 901";
+                    name.Text = "外联部";
+                    UI.Click(df, "butSave");
+                    Assert.Equal("(901)外联部", tv.Nodes["901"].Text);
                     df.Close();
                 }, UI.Answer(DialogResult.OK), UI.Answer(DialogResult.OK), UI.Answer(DialogResult.OK));
                 Assert.Contains("部门编码不能为空", seen[1]);
@@ -105,6 +111,13 @@ namespace Tests
                     ((Button)g.Controls.Cast<Control>().Single(c => c is Button)).PerformClick();
                     UI.Click(sf, "butAdd");
                     Assert.Equal("", g["zybh", g.Rows.Count - 1].Value);
+                    // Enter in 职员属性 goes on to the next row's 职员编号, and stays on the last row.
+                    g.CurrentCell = g["zysx", last];
+                    UI.Call(sf, "EditingControl_KeyPress", null, new KeyPressEventArgs('\r'));
+                    Assert.Equal(g["zybh", last + 1], g.CurrentCell);
+                    g.CurrentCell = g["zysx", last + 1];
+                    UI.Call(sf, "EditingControl_KeyPress", null, new KeyPressEventArgs('\r'));
+                    Assert.Equal(g["zysx", last + 1], g.CurrentCell);
                     // The last row, the new blank one, is current and is deleted first.
                     UI.Click(sf, "删除ToolStripMenuItem");
                     g.CurrentCell = g["zybh", last];
@@ -148,6 +161,9 @@ namespace Tests
                     g.CurrentCell = g.Rows[row].Cells[2];
                     UI.Click(ac, "butUpdate");
                     Assert.Equal("改名科目", g.Rows[row].Cells[3].Value);
+                    // 盈余公积's accounts stand under 权益.
+                    UI.Click(ac, "picqy1");
+                    Assert.Equal("312104", g.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[3].Value == "储备基金").Cells[2].Value);
                     ac.Close();
                 }, add =>
                 {
@@ -215,6 +231,12 @@ namespace Tests
                 UI.Click(main, "butQiChuYuE");
                 var ob = UI.Open<InputOpeningBalances>();
                 var g = UI.F<DataGridView>(ob, "dgvLuRu");
+                // The last account is drawn like the others.
+                int last = g.Rows.Count - 1;
+                using (var gr = g.CreateGraphics())
+                    UI.Call(ob, "dgvLuRu_CellPainting", g, new DataGridViewCellPaintingEventArgs(g, gr, g.ClientRectangle, g.GetCellDisplayRectangle(0, 0, false),
+                        last, 0, DataGridViewElementStates.None, null, null, "", g.DefaultCellStyle, g.AdvancedCellBorderStyle, DataGridViewPaintParts.All));
+                Assert.Equal(System.Drawing.Color.LightGray, g["ncye", last].Style.BackColor);
                 Action<string, string> type = (code, amount) =>
                 {
                     int row = StateGeneralLedger.listqichuyue.FindIndex(q => q.KeMuBianHao.ToString() == code);
@@ -239,6 +261,13 @@ namespace Tests
                     UI.Click(k, "butOk");
                     Assert.True(k.Visible);
                     PickAccount(k, "1002");
+                });
+                Assert.Equal(1002, StateGeneralLedger.listqichuyue[g.CurrentCell.RowIndex].KeMuBianHao);
+                // An account name finds no code and leaves the grid where it is.
+                UI.Modal(() => UI.Click(ob, "butSelect"), sk =>
+                {
+                    UI.F<TextBox>(sk, "txtKMMC").Text = "现金";
+                    UI.Click(sk, "butOk");
                 });
                 Assert.Equal(1002, StateGeneralLedger.listqichuyue[g.CurrentCell.RowIndex].KeMuBianHao);
                 int aux = StateGeneralLedger.listqichuyue.FindIndex(q => q.KeMuBianHao == 1131);
@@ -339,6 +368,13 @@ namespace Tests
                     var xia = (ShenHePingZhengXia)x;
                     Assert.Equal(Color(xia, 1), System.Drawing.Color.Turquoise);
                     Assert.NotEqual(Color(xia, 0), System.Drawing.Color.Turquoise);
+                    // 取消审核 withdraws the review of the current voucher.
+                    xia.dgvShow.CurrentCell = xia.dgvShow.Rows[1].Cells[0];
+                    UI.Click(xia, "butQuXiao");
+                    Assert.True(xia.Visible);
+                    Assert.False(StateGeneralLedger.listPingZheng[1].IsShenghe);
+                    Assert.NotEqual(Color(xia, 1), System.Drawing.Color.Turquoise);
+                    Assert.Equal("已审核 0张", UI.F<Label>(xia, "lbPsheng").Text);
                     xia.dgvShow.CurrentCell = xia.dgvShow.Rows[0].Cells[0];
                     UI.Click(xia, "butOK");
                 }, proof =>

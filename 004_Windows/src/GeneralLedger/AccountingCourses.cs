@@ -423,11 +423,11 @@ namespace Windows.GeneralLedger
             StateGeneralLedger.Listaclf.Add(Listaclf141);
             AcconumtingCoursesListEntlty Listaclf142 = new AcconumtingCoursesListEntlty(142, 2, "312103", "法定公益金", "", "");
             StateGeneralLedger.Listaclf.Add(Listaclf142);
-            AcconumtingCoursesListEntlty Listaclf143 = new AcconumtingCoursesListEntlty(143, 2, "2312104", "储备基金", "", "");
+            AcconumtingCoursesListEntlty Listaclf143 = new AcconumtingCoursesListEntlty(143, 2, "312104", "储备基金", "", "");
             StateGeneralLedger.Listaclf.Add(Listaclf143);
-            AcconumtingCoursesListEntlty Listaclf144 = new AcconumtingCoursesListEntlty(144, 2, "2312105", "企业发展基金", "", "");
+            AcconumtingCoursesListEntlty Listaclf144 = new AcconumtingCoursesListEntlty(144, 2, "312105", "企业发展基金", "", "");
             StateGeneralLedger.Listaclf.Add(Listaclf144);
-            AcconumtingCoursesListEntlty Listaclf145 = new AcconumtingCoursesListEntlty(145, 2, "2312106", "利润归还投资", "", "");
+            AcconumtingCoursesListEntlty Listaclf145 = new AcconumtingCoursesListEntlty(145, 2, "312106", "利润归还投资", "", "");
             StateGeneralLedger.Listaclf.Add(Listaclf145);
             AcconumtingCoursesListEntlty Listaclf146 = new AcconumtingCoursesListEntlty(146, 1, "3131", "本年利润", "", "");
             StateGeneralLedger.Listaclf.Add(Listaclf146);

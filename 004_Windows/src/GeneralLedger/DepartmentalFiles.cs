@@ -80,11 +80,12 @@ namespace Windows.GeneralLedger
 
             if (type == 1)
             {
+                // The code is kept without the spaces around it.
+                txtBuMengBianHao.Text = txtBuMengBianHao.Text.Trim();
                 //判断编号是否重复
                 foreach (BianMaMuLu item in TaoZhangOneStatic.bmList)
                 {
-                    // This compares the code exactly as typed. The empty check above trims, but
-                    // this one does not.
+                    // This compares the trimmed code exactly.
                     if (item.BuMenBianMa == txtBuMengBianHao.Text)
                     {
                         MessageBox.Show("部门编号不能相同，请重新输入", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -93,9 +94,11 @@ namespace Windows.GeneralLedger
                     }
                 }
 
-                // A one-character code is a top-level department, with parent 0.
+                // A one-character code is a top-level department, with parent 0, and so is a longer
+                // one whose first digit is no department's code.
                 if (txtBuMengBianHao.Text.Length != 1)
                 {
+                    fid = 0;
                     foreach (var item in TaoZhangOneStatic.bmList)
                     {
                         // Codes must be numeric. The first digit of the new code is compared with

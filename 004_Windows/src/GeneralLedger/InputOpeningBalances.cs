@@ -256,11 +256,13 @@ namespace Windows.GeneralLedger
             {
                 QiChuYuE entyi = StateGeneralLedger.listqichuyue[i];
 
-                // An empty search box skips matching. Otherwise the text must parse as an Int32.
-                // Every match scrolls the grid, so the last matching row ends up current.
+                // An empty search box skips matching, and so does text that is not a whole number,
+                // such as an account name. Every match scrolls the grid, so the last matching row
+                // ends up current.
                 if (select.txtKMMC.Text!="")
                 {
-                    if (entyi.KeMuBianHao==Convert.ToInt32(select.txtKMMC.Text))
+                    int bianHao;
+                    if (int.TryParse(select.txtKMMC.Text, out bianHao) && entyi.KeMuBianHao==bianHao)
                     {
                         dgvLuRu.FirstDisplayedScrollingRowIndex = i;
                         dgvLuRu.CurrentCell = dgvLuRu[8, i];
@@ -446,8 +448,8 @@ namespace Windows.GeneralLedger
         private void dgvLuRu_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
 
-            // Skips header cells (row -1) and the last grid row.
-            if (e.RowIndex >= dgvLuRu.Rows.Count - 1)
+            // Skips header cells (row -1). The grid adds no new row, so its last row is an account too.
+            if (e.RowIndex >= dgvLuRu.Rows.Count)
             {
                 return;
             }

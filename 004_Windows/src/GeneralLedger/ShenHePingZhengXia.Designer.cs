@@ -134,7 +134,7 @@ namespace Windows.GeneralLedger
             this.butQuXiao.TabIndex = 4;
             this.butQuXiao.Text = "取消审核";
             this.butQuXiao.UseVisualStyleBackColor = true;
-            this.butQuXiao.Click += new System.EventHandler(this.butClose_Click);
+            this.butQuXiao.Click += new System.EventHandler(this.butQuXiao_Click);
             // 
             // butOK
             // 

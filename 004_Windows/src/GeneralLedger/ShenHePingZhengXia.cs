@@ -360,10 +360,29 @@ namespace Windows.GeneralLedger
 
         private void butClose_Click(object sender, EventArgs e)
         {
-            // The designer wires both butQuXiao and butClose to this handler, so each one closes
-            // with Cancel.
+            // 退出 closes with Cancel.
             this.DialogResult = DialogResult.Cancel;
             this.Close();
+        }
+
+        /// <summary>
+        /// 取消审核: withdraws the review of the current row's voucher, as 取消 on the voucher does,
+        /// and the row and the counts show it at once.
+        /// </summary>
+        private void butQuXiao_Click(object sender, EventArgs e)
+        {
+            if (dgvShow.CurrentRow == null)
+            {
+                return;
+            }
+            Pingzheng p = StateGeneralLedger.listPingZheng[dgvShow.CurrentRow.Index];
+            p.Shenhe = "";
+            p.IsShenghe = false;
+            dgvShow.CurrentRow.DefaultCellStyle = new DataGridViewCellStyle();
+            dgvShow.Refresh();
+            int shenHe = StateGeneralLedger.listPingZheng.FindAll(x => x.IsShenghe).Count;
+            lbPsheng.Text = "已审核 " + shenHe + "张";
+            lbPWei.Text = "未审核" + (StateGeneralLedger.listPingZheng.Count - shenHe) + "张";
         }
 
         private void dgvShow_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)

@@ -326,7 +326,12 @@ namespace Windows.GeneralLedger
 
                 catch
                 {
-                    this.dgvZhiYuan.CurrentCell = this.dgvZhiYuan[0, rcount + 1];
+                    // From the last column it goes on to the next row's 职员编号 (column 1; 0 is
+                    // the hidden Id), and stays on the last row.
+                    if (rcount + 1 < this.dgvZhiYuan.Rows.Count)
+                    {
+                        this.dgvZhiYuan.CurrentCell = this.dgvZhiYuan[1, rcount + 1];
+                    }
                 }
             }
         }
