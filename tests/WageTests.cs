@@ -27,6 +27,8 @@ namespace Tests
                 {
                     UI.F<RadioButton>(w, "radDanGe").Checked = true;
                     UI.F<CheckBox>(w, "cbISSDS").Checked = true;
+                    UI.F<CheckBox>(w, "cbKL").Checked = true;
+                    UI.F<RadioButton>(w, "radJ").Checked = true;
                     UI.F<NumericUpDown>(w, "numBMCD").Value = 3;
                     UI.F<TextBox>(w, "txtRi").Text = "15";
                     for (int i = 0; i < 4; i++) UI.Click(w, "butXiaYibu");
@@ -41,7 +43,7 @@ namespace Tests
                 Assert.Contains("未建立工资类别", seen[2]);
                 Assert.Contains("建立工资类别", seen[3]);
                 Assert.Equal(6, TaoZhangOneStatic.listGZOne.Count);
-                Assert.Equal("单个|是|否|3", string.Join("|", TaoZhangOneStatic.listGZOne[0], TaoZhangOneStatic.listGZOne[2], TaoZhangOneStatic.listGZOne[3], TaoZhangOneStatic.listGZOne[4]));
+                Assert.Equal("单个|是|角|3", string.Join("|", TaoZhangOneStatic.listGZOne[0], TaoZhangOneStatic.listGZOne[2], TaoZhangOneStatic.listGZOne[3], TaoZhangOneStatic.listGZOne[4]));
                 Assert.EndsWith("-15", TaoZhangOneStatic.listGZOne[5]);
                 var again = UI.Modal(() => UI.Call(main, "toolStripMenuItem6_DropDownOpening", null, EventArgs.Empty), hc => { });
                 Assert.Single(again);
@@ -78,13 +80,16 @@ namespace Tests
                 {
                     var g = UI.F<DataGridView>(pf, "dgvShow");
                     Assert.Equal(n, g.Rows.Count);
+                    // 增加 with no current row opens an empty record.
+                    g.CurrentCell = null;
+                    UI.Click(pf, "butcAdd");
                     g.CurrentCell = g.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
                     UI.Click(pf, "butcAdd");
                     g.CurrentCell = g.Rows[g.Rows.Count - 1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
                     UI.Click(pf, "butcUpdate");
                     UI.Click(pf, "butcDelete");
                     pf.Close();
-                }, add =>
+                }, none => none.Close(), add =>
                 {
                     UI.Click(add, "butRYMC");
                     Assert.Equal("王刚", UI.F<TextBox>(add, "txtRYMC").Text);
@@ -159,8 +164,12 @@ namespace Tests
                 Assert.Equal(6, n);
                 PersonalIncomeTaxEntity first = StaticWageProjectSettings.listpite[0];
                 Assert.Equal("1600.00|3725.00|433.75", first.JianFeiYongE + "|" + first.YingNaSuoDeE + "|" + first.KouJiaoSuoDeShuiE);
-                Assert.Equal("1600.00", StaticWageProjectSettings.listpite[5].JianFeiYongE);
-                Assert.Equal("1,618.63", StaticWageProjectSettings.listpite[5].KouJiaoSuoDeShuiE);
+                // 1,635.00 falls in the 10% band: 163.50 less 25.00.
+                PersonalIncomeTaxEntity second = StaticWageProjectSettings.listpite[1];
+                Assert.Equal("10.00|25.00|138.50", second.ShuiLv + "|" + second.SuSuanKouChuShu + "|" + second.KouJiaoSuoDeShuiE);
+                // 合计 takes the five deductions and the sum of the five taxes.
+                PersonalIncomeTaxEntity total = StaticWageProjectSettings.listpite[5];
+                Assert.Equal("8000.00|10737.50|1076.88", total.JianFeiYongE + "|" + total.YingNaSuoDeE + "|" + total.KouJiaoSuoDeShuiE);
             });
         }
 

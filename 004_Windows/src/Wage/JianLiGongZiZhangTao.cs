@@ -133,8 +133,9 @@ namespace Windows.Wage
                     AnswerQuestions.TaoZhangOneStatic.listGZOne.Add("是");
                 else
                     AnswerQuestions.TaoZhangOneStatic.listGZOne.Add("否");
+                // With rounding on, the chosen level (元, 角 or 分) stands in place of 是.
                 if (cbKL.Checked == true)
-                    AnswerQuestions.TaoZhangOneStatic.listGZOne.Add("是");
+                    AnswerQuestions.TaoZhangOneStatic.listGZOne.Add(radY.Checked ? "元" : radJ.Checked ? "角" : radF.Checked ? "分" : "是");
                 else
                     AnswerQuestions.TaoZhangOneStatic.listGZOne.Add("否");
                 // The decimal Value is written as text, for example "5".

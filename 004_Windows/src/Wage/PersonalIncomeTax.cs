@@ -5,6 +5,7 @@ namespace Windows.Wage
     using System.ComponentModel;
     using System.Drawing;
     using System.Globalization;
+    using System.Linq;
     using System.Windows.Forms;
 
     /// <summary>
@@ -146,8 +147,9 @@ namespace Windows.Wage
                     // en-US "0.00", so results always use '.' and no thousands separator, whatever
                     // the machine culture.
                     pit.YingNaSuoDeE = (Convert.ToDecimal(pit.ShouRuEHeJi) - Convert.ToDecimal(pit.JianFeiYongE)).ToString("0.00", oNumberFormatInfo);
-                    // Rows with an empty rate, such as the seeded "合计" row, still get the new
-                    // deduction and taxable amount but keep their earlier withheld tax.
+                    this.ShuiLvHeJi(pit, oNumberFormatInfo);
+                    // A row with an empty rate, the seeded "合计" row, has taken the sums in
+                    // ShuiLvHeJi.
                     if (pit.ShuiLv != "")
                     {
                         // Worked example from the first seeded row: income 5,325.00 minus
@@ -184,6 +186,7 @@ namespace Windows.Wage
                     pit = Entity.WageEntity.StaticWageProjectSettings.listpite[j];
                     pit.JianFeiYongE = ss.mnuJiShu.Value.ToString("0.00", oNumberFormatInfo);
                     pit.YingNaSuoDeE = (Convert.ToDecimal(pit.ShouRuEHeJi) - Convert.ToDecimal(pit.JianFeiYongE)).ToString("0.00", oNumberFormatInfo);
+                    this.ShuiLvHeJi(pit, oNumberFormatInfo);
                     if (pit.ShuiLv != "")
                     {
                         pit.KouJiaoSuoDeShuiE = ((Convert.ToDecimal(pit.YingNaSuoDeE) * (Convert.ToDecimal(pit.ShuiLv) / 100M)) - Convert.ToDecimal(pit.SuSuanKouChuShu)).ToString("0.00", oNumberFormatInfo);
@@ -195,6 +198,40 @@ namespace Windows.Wage
             this.dgvShow.Columns.Clear();
             this.BinddgvShow();
             this.dgvShow.DataSource = Entity.WageEntity.StaticWageProjectSettings.listpite;
+        }
+
+        /// <summary>
+        /// 九级超额累进税率表: the upper end of each band of the monthly taxable amount, its rate (%)
+        /// and its quick deduction. An amount of 0 or less pays no tax.
+        /// </summary>
+        private static readonly decimal[,] shuiLvBiao = {
+            { 0, 0, 0 }, { 500, 5, 0 }, { 2000, 10, 25 }, { 5000, 15, 125 }, { 20000, 20, 375 }, { 40000, 25, 1375 },
+            { 60000, 30, 3375 }, { 80000, 35, 6375 }, { 100000, 40, 10375 }, { decimal.MaxValue, 45, 15375 } };
+
+        /// <summary>
+        /// After a new deduction: a person's row takes the rate and quick deduction of the band its
+        /// taxable amount falls in; the "合计" row, which has no rate, takes the sums of the person
+        /// rows, whose tax is worked out before it.
+        /// </summary>
+        private void ShuiLvHeJi(Entity.WageEntity.PersonalIncomeTaxEntity pit, NumberFormatInfo nfi)
+        {
+            if (pit.ShuiLv != "")
+            {
+                int k = 0;
+                while (Convert.ToDecimal(pit.YingNaSuoDeE) > shuiLvBiao[k, 0])
+                {
+                    k++;
+                }
+                pit.ShuiLv = shuiLvBiao[k, 1].ToString("0.00", nfi);
+                pit.SuSuanKouChuShu = shuiLvBiao[k, 2].ToString("0.00", nfi);
+            }
+            else
+            {
+                List<Entity.WageEntity.PersonalIncomeTaxEntity> ren = Entity.WageEntity.StaticWageProjectSettings.listpite.FindAll(p => p.ShuiLv != "");
+                pit.JianFeiYongE = ren.Sum(p => Convert.ToDecimal(p.JianFeiYongE)).ToString("0.00", nfi);
+                pit.YingNaSuoDeE = (Convert.ToDecimal(pit.ShouRuEHeJi) - Convert.ToDecimal(pit.JianFeiYongE)).ToString("0.00", nfi);
+                pit.KouJiaoSuoDeShuiE = ren.Sum(p => Convert.ToDecimal(p.KouJiaoSuoDeShuiE)).ToString("0.00", nfi);
+            }
         }
 
         private void butTuiCHu_Click(object sender, EventArgs e)

@@ -315,9 +315,9 @@ namespace Windows.Wage
         /// <param name="e"></param>
         private void butcAdd_Click(object sender, EventArgs e)
         {
-            // Passes true together with the selected row's Id, so a current cell is needed here as
-            // well.
-            PersonnelFilesFuZhu beitaoFuZhu = new PersonnelFilesFuZhu(true, Convert.ToInt32(dgvShow.Rows[dgvShow.CurrentCell.RowIndex].Cells["Id"].Value.ToString()));
+            // Passes true together with the selected row's Id, or -1 when no row is current (an
+            // empty grid).
+            PersonnelFilesFuZhu beitaoFuZhu = new PersonnelFilesFuZhu(true, dgvShow.CurrentCell == null ? -1 : Convert.ToInt32(dgvShow.Rows[dgvShow.CurrentCell.RowIndex].Cells["Id"].Value.ToString()));
             DialogResult dr = beitaoFuZhu.ShowDialog();
             dgvShow.DataSource = null;
             dgvShowColumn();
