@@ -448,7 +448,8 @@ namespace Windows.GeneralLedger
         private void dgvLuRu_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
 
-            // Skips header cells (row -1). The grid adds no new row, so its last row is an account too.
+            // The grid adds no new row, so every row, the last one too, is an account; header cells
+            // (row -1) are skipped below.
             if (e.RowIndex >= dgvLuRu.Rows.Count)
             {
                 return;
